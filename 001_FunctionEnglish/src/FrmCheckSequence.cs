@@ -141,6 +141,7 @@ namespace FunctionEnglish
                     //存储序列号
                     CommonResouse.SequenceModel = sequece;
                     // Storing the id lets the next start skip serial entry in Load.
+                    TempBLL.DeleteData();
                     TempBLL.InsertData(sequece.SequenceId);
 
                     //连接此方向的数据库
@@ -148,6 +149,8 @@ namespace FunctionEnglish
 
                     Frm_Function frm_Function = new Frm_Function();
                     frm_Function.Show();
+                    //标记已登录
+                    this.isLogin = true;
                     this.Hide();
                 }
                 else

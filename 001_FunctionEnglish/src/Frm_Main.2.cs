@@ -11,15 +11,6 @@ namespace FunctionEnglish
 {
     public partial class Frm_Main : Form
     {
-        /// <summary>
-        /// 当前题型的题型类别
-        /// </summary>
-        static TopicTypeModel currentTTM;
-        /// <summary>
-        /// 用于储存当前的题材
-        /// </summary>
-        static string currentRM;
-
         #region 样式设计
 
         private void btn_ReadJudge_MouseMove(object sender, MouseEventArgs e)

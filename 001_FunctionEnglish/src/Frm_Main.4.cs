@@ -1,10 +1,7 @@
-using FunctionEnglish.UserControl_;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using FunctionEnglish.Helper;
 using FunctionEnglish;
-using FunctionEnglishModels;
 
 namespace FunctionEnglish
 {

@@ -509,6 +509,9 @@ namespace FunctionEnglish
                 // reset is done when the candidate finishes early.
                 CommonResouse.strTime = "120:00";
                 CommonTools.ShowMessage("交卷时间到\n\n系统将自动提交您的答案!");
+                Frm_Sore frm = new Frm_Sore();
+                frm.Show();
+                this.Hide();
             }
         }
 
