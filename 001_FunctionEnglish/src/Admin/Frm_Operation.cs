@@ -66,6 +66,10 @@ namespace FunctionEnglish.Admin
                     }
                 }
             }
+            // Under Mono the pressed button's window stays where it was when only its Dock changes
+            // (no z-order change), so hiding and showing it puts it where the layout placed it.
+            whichButton.Hide();
+            whichButton.Show();
 
             //清空listView控件中的子控件
             listView1.Items.Clear();
@@ -78,29 +82,28 @@ namespace FunctionEnglish.Admin
                 case "科  目 管 理":
                     //创建科目控件
                     CreateSubjectManager();
-                    // The list starts just below the clicked button. Subject is the first 23-px
-                    // button, so it starts at y 23.
-                    listView1.Location = new Point(1, 23);
+                    // The list starts just below the clicked button, whatever height the
+                    // buttons are given by the font scaling.
+                    listView1.Location = new Point(1, whichButton.Bottom);
 
                     break;
                 case "序 列 号管理":
                     //创建序列号控件
                     CreateSequenceManager();
-                    listView1.Location = new Point(1, 51);
+                    listView1.Location = new Point(1, whichButton.Bottom);
                     break;
                 case "主 标 题管理":
                     //创建主标题控件
                     CreatePrimaryManager();
-                    listView1.Location = new Point(1, 69);
+                    listView1.Location = new Point(1, whichButton.Bottom);
                     break;
                 case "帮助内容管理":
                     CreateHelpManager();
-                    // Help is the fourth 23-px button: 4 × 23 = 92.
-                    listView1.Location = new Point(1, 92);
+                    listView1.Location = new Point(1, whichButton.Bottom);
                     break;
                 case "模拟试题管理":
                     CreateTestPaperManager();
-                    listView1.Location = new Point(1, 115);
+                    listView1.Location = new Point(1, whichButton.Bottom);
                     break;
                 default:
                     break;

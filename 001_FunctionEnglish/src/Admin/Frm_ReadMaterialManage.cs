@@ -178,8 +178,8 @@ namespace FunctionEnglish.Admin
         private void dgv_RMlist_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Reassigned on every cell paint, so rmm holds the bound item of whichever row was
-            // formatted last, not necessarily the selected row. The add, update and topic menu
-            // handlers all read this field.
+            // formatted last. The update and topic menu handlers read the current row into it
+            // first; the add handler passes it as it is.
             rmm = dgv_RMlist.Rows[e.RowIndex].DataBoundItem as ReadMaterialModel;
             if (rmm != null)
             {
@@ -251,6 +251,7 @@ namespace FunctionEnglish.Admin
 
         private void tsmi_UpdateRM_Click(object sender, EventArgs e)
         {
+            rmm = dgv_RMlist.CurrentRow != null ? dgv_RMlist.CurrentRow.DataBoundItem as ReadMaterialModel : null;
             if (rmm != null)
             {
                 Frm_ReadMaterialEdit frmRME = new Frm_ReadMaterialEdit("U", this, rmm);
@@ -264,6 +265,7 @@ namespace FunctionEnglish.Admin
 
         private void tsmi_AddTopicByRM_Click(object sender, EventArgs e)
         {
+            rmm = dgv_RMlist.CurrentRow != null ? dgv_RMlist.CurrentRow.DataBoundItem as ReadMaterialModel : null;
             if (rmm != null)
             {
                 Frm_TopicEdit fte = new Frm_TopicEdit("A", this, rmm);
@@ -277,6 +279,7 @@ namespace FunctionEnglish.Admin
 
         private void tsmi_UpdateTopicByRm_Click(object sender, EventArgs e)
         {
+            rmm = dgv_RMlist.CurrentRow != null ? dgv_RMlist.CurrentRow.DataBoundItem as ReadMaterialModel : null;
             if (rmm != null)
             {
                 Frm_TopicEdit fts = new Frm_TopicEdit("U", this, rmm); //修改题目

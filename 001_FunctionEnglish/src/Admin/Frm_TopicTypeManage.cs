@@ -16,8 +16,8 @@ namespace FunctionEnglish.Admin
         private static Frm_TopicTypeManage fttm;
 
         /// <summary>
-        /// Reassigned on every cell format. The add and update handlers pass whatever item it holds
-        /// at that moment.
+        /// Reassigned on every cell format. The update handler reads the current row into it first;
+        /// the add handler passes whatever it holds, which the edit form does not use for "A".
         /// </summary>
         TopicTypeModel ttm = null;
 
@@ -142,6 +142,10 @@ namespace FunctionEnglish.Admin
         /// <param name="e"></param>
         private void tsmi_Update_Click(object sender, EventArgs e)
         {
+            if (dgv_tpList.CurrentRow != null && dgv_tpList.CurrentRow.DataBoundItem is TopicTypeModel)
+            {
+                ttm = (TopicTypeModel)dgv_tpList.CurrentRow.DataBoundItem;
+            }
             new Frm_TopicTypeEdit("U", ttm, this).Show();
         }
     }

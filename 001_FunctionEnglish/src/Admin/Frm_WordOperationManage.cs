@@ -70,6 +70,10 @@ namespace FunctionEnglish.Admin
         /// <param name="e"></param>
         private void tsmi_Update_Click(object sender, EventArgs e)
         {
+            if (dgv_WOList.CurrentRow != null && dgv_WOList.CurrentRow.DataBoundItem is WordOperationModel)
+            {
+                wom = (WordOperationModel)dgv_WOList.CurrentRow.DataBoundItem;
+            }
             Frm_WordOperationEdit wodetail = new Frm_WordOperationEdit("U", this, wom);
             wodetail.Show();
         }
