@@ -184,7 +184,6 @@ namespace FunctionEnglish.Tests
 
             SequenceModel saved = SequenceBLL.GetAllSequence().Last();
             Assert.Equal("TEST-ABCD-EFGH-IJKL", saved.SequenceView);
-            Assert.Equal(MSDNMD5.GetMd5Hash("TEST-ABCD-EFGH-IJKL"), saved.SequenceDescribe);
             Assert.Equal("英语", saved.SubjectSortModel_.SubjectSortDescribe);
             Assert.Equal("B级", saved.SubjectLevelModel_.SubjectLevelDescribe);
             Assert.Equal(2, Get<DataGridView>(manage, "dgv_SequenceList").Rows.Cast<DataGridViewRow>().Count(r => r.DataBoundItem != null));

@@ -73,6 +73,7 @@ namespace FunctionEnglish.Admin
         {
             CommonCode.BindSubjectSort(cbo_SubjectSort, "材料列表：绑定科目类别");
             CommonCode.BindSubjectLevel(cbo_SubjectLevel, "材料列表：绑定科目级别");
+            BindTopicType();
         }
 
         /// <summary>
