@@ -9,7 +9,7 @@ using FunctionEnglish.BLLS;
 using FunctionEnglish.Common;
 using FunctionEnglish.Models;
 using Xunit;
-using static FunctionEnglish.Tests.AdminEditHelper;
+using static FunctionEnglish.Tests.FormTestHelper;
 
 namespace FunctionEnglish.Tests
 {
@@ -103,7 +103,7 @@ namespace FunctionEnglish.Tests
         [Fact]
         public void ReadMaterialEditAddsEncryptedMaterialAndRefusesTheSameAgain()
         {
-            AddTopicType(sequence, "阅读理解", 0);
+            DataTests.AddTopicType(sequence, "阅读理解", 1, 0);
             Frm_ReadMaterialManage manage = Manage<Frm_ReadMaterialManage>();
             Frm_ReadMaterialEdit add = Shown(new Frm_ReadMaterialEdit("A", manage, null));
             RichTextBox rtb = Get<RichTextBox>(add, "rtb_RM");
@@ -124,7 +124,7 @@ namespace FunctionEnglish.Tests
         [Fact]
         public void ReadMaterialEditShowsDecryptedMaterialAndSavesTheChange()
         {
-            ReadMaterialModel saved = AddMaterial(AddTopicType(sequence, "阅读理解", 0), "Old passage.");
+            ReadMaterialModel saved = AddMaterial(DataTests.AddTopicType(sequence, "阅读理解", 1, 0), "Old passage.");
             Frm_ReadMaterialEdit update = Shown(new Frm_ReadMaterialEdit("U", Manage<Frm_ReadMaterialManage>(), saved));
             RichTextBox rtb = Get<RichTextBox>(update, "rtb_RM");
             Assert.Equal("Old passage.", rtb.Text.Trim());
@@ -139,7 +139,7 @@ namespace FunctionEnglish.Tests
         [Fact]
         public void TopicEditAddsQuestionsToMaterialAndUpdatesTheSelectedOne()
         {
-            ReadMaterialModel rm = AddMaterial(AddTopicType(sequence, "阅读理解", 0), "The passage.");
+            ReadMaterialModel rm = AddMaterial(DataTests.AddTopicType(sequence, "阅读理解", 1, 0), "The passage.");
             Frm_ReadMaterialManage manage = Manage<Frm_ReadMaterialManage>();
             Frm_TopicEdit add = Shown(new Frm_TopicEdit("A", manage, rm));
             Assert.Equal("The passage.", Get<RichTextBox>(add, "rtb_RM").Text.Trim());
@@ -170,7 +170,7 @@ namespace FunctionEnglish.Tests
         [Fact]
         public void WordOperationEditAddsThenUpdatesQuestionWithoutMaterial()
         {
-            AddTopicType(sequence, "词汇选项", 1);
+            DataTests.AddTopicType(sequence, "词汇选项", 1, 1);
             Frm_WordOperationManage manage = Manage<Frm_WordOperationManage>();
             Frm_WordOperationEdit add = Shown(new Frm_WordOperationEdit("A", manage, null));
             Get<RichTextBox>(add, "rtb_Topic").Text = "He ___ a book.";
@@ -209,8 +209,8 @@ namespace FunctionEnglish.Tests
         [Fact]
         public void UpdateMenusHandOnTheSelectedRowNotTheLastFormattedOne()
         {
-            TopicTypeModel material = AddTopicType(sequence, "阅读理解", 0);
-            TopicTypeModel noMaterial = AddTopicType(sequence, "词汇选项", 1);
+            TopicTypeModel material = DataTests.AddTopicType(sequence, "阅读理解", 1, 0);
+            TopicTypeModel noMaterial = DataTests.AddTopicType(sequence, "词汇选项", 1, 1);
             AddMaterial(material, "First passage.");
             AddMaterial(material, "Second passage.");
             foreach (string q in new[] { "First?", "Second?" })

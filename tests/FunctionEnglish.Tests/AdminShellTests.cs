@@ -11,7 +11,7 @@ using FunctionEnglish.Common;
 using FunctionEnglish.Models;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
-using static FunctionEnglish.Tests.AdminEditHelper;
+using static FunctionEnglish.Tests.FormTestHelper;
 
 namespace FunctionEnglish.Tests
 {
@@ -26,27 +26,6 @@ namespace FunctionEnglish.Tests
         public void Dispose()
         {
             CloseAll();
-        }
-
-        /// <summary>Runs action, answering Yes to each message box it shows; returns their texts.</summary>
-        static List<string> Answered(Action action)
-        {
-            List<string> texts = new List<string>();
-            FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        texts.Add((string)text.GetValue(box));
-                        box.DialogResult = DialogResult.Yes;
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return texts;
         }
 
         /// <summary>The list windows are single instances; each test starts them anew.</summary>
@@ -80,7 +59,7 @@ namespace FunctionEnglish.Tests
             Assert.IsType<Frm_TopicTypeManage>(Shown(panel));
 
             Button subject = Get<Button>(operation, "btn_SubjectManage");
-            operation.GetType().GetMethod("ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(operation, new object[] { subject, EventArgs.Empty });
+            Call(operation, "ButtonClick", subject, EventArgs.Empty);
             ListView list = Get<ListView>(operation, "listView1");
             Assert.Equal(new[] { "科目列表" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
             Assert.Equal(subject.Bottom, list.Top);
@@ -140,7 +119,7 @@ namespace FunctionEnglish.Tests
 
             sorts.SelectedIndex = 0;
             levels.SelectedIndex = 0;
-            Assert.Equal(new[] { "  确认删除吗？", "  确认删除吗？" }, Answered(() => { Call(f, "btn_SortDelete_Click"); Call(f, "btn_LevelDelete_Click"); }));
+            Assert.Equal(new[] { "  确认删除吗？", "  确认删除吗？" }, Messages(() => { Call(f, "btn_SortDelete_Click"); Call(f, "btn_LevelDelete_Click"); }, true));
             Assert.Equal(new[] { "日语" }, sorts.Items.Cast<SubjectSortModel>().Select(m => m.SubjectSortDescribe));
             Assert.Equal(new[] { "B级" }, SubjectLevelBll.GetAllData().Select(m => m.SubjectLevelDescribe));
         }

@@ -12,6 +12,7 @@ using FunctionEnglish.Common;
 using FunctionEnglish.DALS;
 using FunctionEnglish.Models;
 using Xunit;
+using static FunctionEnglish.Tests.FormTestHelper;
 
 namespace FunctionEnglish.Tests
 {
@@ -21,26 +22,20 @@ namespace FunctionEnglish.Tests
     /// </summary>
     public class StudentTests : IDisposable
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
         static readonly string[] Sections = { "词汇选项", "阅读判断", "概括大意与完成句子", "阅读理解", "补全短文", "完形填空" };
         readonly byte[] key, iv;
 
         public StudentTests()
         {
             TestDatabase.Fresh();
-            string dir = Path.GetDirectoryName(typeof(StudentTests).Assembly.Location);
-            CommonResouse.KeyPath = Path.Combine(dir, "THJYCRYPTOR.DAT");
-            CommonResouse.IVPath = Path.Combine(dir, "THJYCRYPTORIV.DAT");
+            UseShippedKeys();
             key = (byte[])SerialiseTool.DeSerialise(CommonResouse.KeyPath);
             iv = (byte[])SerialiseTool.DeSerialise(CommonResouse.IVPath);
         }
 
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                f.Dispose();
-            }
+            CloseAll();
         }
 
         string Enc(string s) { return MSDNRijndaelManaged.EncryptStringToString(s, key, iv); }
@@ -95,36 +90,7 @@ namespace FunctionEnglish.Tests
             return CommonResouse.AllTopics.First(k => k.Key.TopicTypeDescribe == describe).Value.Values.ElementAt(passage);
         }
 
-        static object Call(object o, string name, params object[] args)
-        {
-            Type t = o as Type ?? o.GetType();
-            return t.GetMethod(name, Any).Invoke(o is Type ? null : o, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
-        }
-
-        static T Get<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
-
         static Form Visible(string typeName) { return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == typeName && f.Visible); }
-
-        /// <summary>Runs action; each message box it shows is answered with its first button (Yes or OK) and its text recorded.</summary>
-        static List<string> Messages(Action action)
-        {
-            List<string> texts = new List<string>();
-            FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", Any).GetField("msgbox_text", Any);
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        texts.Add((string)text.GetValue(box));
-                        box.Controls.OfType<Button>().OrderBy(b => b.Left).First().PerformClick();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return texts;
-        }
 
         [Fact]
         public void SerialCheck_RefusesWrongSerialAndNonAlphanumericGroup()
@@ -137,11 +103,11 @@ namespace FunctionEnglish.Tests
                 {
                     Get<TextBox>(frm, box).Text = "AB12";
                 }
-                Assert.Equal(new[] { "请依次输入正确的序列号！" }, Messages(() => Call(frm, "btn_Check_Click")));
+                Assert.Equal(new[] { "请依次输入正确的序列号！" }, Messages(() => Call(frm, "btn_Check_Click"), true));
                 Assert.Equal(0, TempBLL.SelectData());
 
                 TextBox three = Get<TextBox>(frm, "txt_Three");
-                Assert.Equal(new[] { "请您输入 字母 或 数字 组成的序列号！" }, Messages(() => three.Text = "AB#2"));
+                Assert.Equal(new[] { "请您输入 字母 或 数字 组成的序列号！" }, Messages(() => three.Text = "AB#2", true));
                 Assert.Equal("", three.Text);
             }
         }
@@ -192,7 +158,7 @@ namespace FunctionEnglish.Tests
             Frm_Function menu = new Frm_Function();
             menu.Show();
             Button exam = Get<Panel>(menu, "panel_Function").Controls.Cast<Button>().First(b => b.Text == "模拟试题");
-            Assert.Equal(new[] { "该科目还没有题目！" }, Messages(exam.PerformClick));
+            Assert.Equal(new[] { "该科目还没有题目！" }, Messages(exam.PerformClick, true));
             Assert.True(menu.Visible);
             Assert.Null(Visible("Frm_Main"));
         }
@@ -226,7 +192,7 @@ namespace FunctionEnglish.Tests
             Assert.False(Get<Panel>(exam, "panel_WordOption").Visible);
             Get<RadioButton>(exam, "rdb_2_2_B").PerformClick();
 
-            List<string> asked = Messages(Get<Button>(exam, "btn_EndAnswer").PerformClick);
+            List<string> asked = Messages(Get<Button>(exam, "btn_EndAnswer").PerformClick, true);
             Assert.StartsWith("确认交卷吗？", asked.Single());
             Assert.Contains("未答题: 阅读判断  1 道题目", asked.Single());
             Form score = Visible("Frm_Sore");
@@ -317,7 +283,7 @@ namespace FunctionEnglish.Tests
             Assert.Equal("04:59", CommonResouse.strTime);
 
             CommonResouse.strTime = "00:01";
-            Assert.Equal(new[] { "交卷时间到\n\n系统将自动提交您的答案!" }, Messages(() => Call(exam, "timer_ShowTime_Tick")));
+            Assert.Equal(new[] { "交卷时间到\n\n系统将自动提交您的答案!" }, Messages(() => Call(exam, "timer_ShowTime_Tick"), true));
             Assert.False(Get<Timer>(exam, "timer_ShowTime").Enabled);
             Assert.Equal("120:00", CommonResouse.strTime);
             Assert.NotNull(Visible("Frm_Sore"));

@@ -11,31 +11,31 @@ using FunctionEnglish.Models;
 namespace FunctionEnglish.Tests
 {
     /// <summary>
-    /// Shared by AdminEditTests: a fresh database with one sort/level sequence, private members by
-    /// reflection, and a timer that closes message boxes and records their texts.
+    /// Shared by the form tests: the shipped key files, a fresh database with one sort/level
+    /// sequence, private members by reflection, and a timer that answers message boxes and records
+    /// their texts.
     /// </summary>
-    internal static class AdminEditHelper
+    internal static class FormTestHelper
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>Points the forms at the key files beside the test assembly.</summary>
+        public static void UseShippedKeys()
+        {
+            string dir = Path.GetDirectoryName(typeof(FormTestHelper).Assembly.Location);
+            CommonResouse.KeyPath = Path.Combine(dir, "THJYCRYPTOR.DAT");
+            CommonResouse.IVPath = Path.Combine(dir, "THJYCRYPTORIV.DAT");
+        }
 
         public static SequenceModel FreshWithSequence()
         {
             TestDatabase.Fresh();
-            string dir = Path.GetDirectoryName(typeof(AdminEditHelper).Assembly.Location);
-            CommonResouse.KeyPath = Path.Combine(dir, "THJYCRYPTOR.DAT");
-            CommonResouse.IVPath = Path.Combine(dir, "THJYCRYPTORIV.DAT");
+            UseShippedKeys();
             SubjectSortBLL.InsertData(new SubjectSortModel { SubjectSortDescribe = "英语" });
             SubjectLevelBll.InsertData(new SubjectLevelModel { SubjectLevelDescribe = "A级" });
             SequenceBLL.InsertData(new SequenceModel { SequenceView = "v", SequenceDescribe = "d",
                 SubjectSortModel_ = SubjectSortBLL.GetAllData()[0], SubjectLevelModel_ = SubjectLevelBll.GetAllData()[0] });
             return SequenceBLL.GetAllSequence()[0];
-        }
-
-        public static TopicTypeModel AddTopicType(SequenceModel sequence, string describe, int isHasMaterial)
-        {
-            TopicTypeBLL.InsertData(new TopicTypeModel { TopicTypeDescribe = describe, AnswerSpecification = "说明", OptionCounts = 4,
-                SequenceModel_ = sequence, Score = 2, TopicCount = 1, IsMoreChoice = 1, IsHasMaterial = isHasMaterial });
-            return TopicTypeBLL.GetAllData().Last();
         }
 
         /// <summary>A manage window made through its private constructor, shown so its grid binds.</summary>
@@ -52,13 +52,18 @@ namespace FunctionEnglish.Tests
             return (T)o.GetType().GetField(name, Any).GetValue(o);
         }
 
-        public static object Call(object o, string name)
+        /// <summary>Calls a private method of o (or, for a Type, a static one); with no args, as an event handler.</summary>
+        public static object Call(object o, string name, params object[] args)
         {
-            return o.GetType().GetMethod(name, Any).Invoke(o, new object[] { null, EventArgs.Empty });
+            Type t = o as Type ?? o.GetType();
+            return t.GetMethod(name, Any).Invoke(o is Type ? null : o, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
         }
 
-        /// <summary>Runs action; each message box it shows is closed and its text returned.</summary>
-        public static List<string> Messages(Action action)
+        /// <summary>
+        /// Runs action; each message box it shows is answered Yes when yes is set, else closed, and
+        /// its text returned.
+        /// </summary>
+        public static List<string> Messages(Action action, bool yes = false)
         {
             List<string> texts = new List<string>();
             FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", Any).GetField("msgbox_text", Any);
@@ -69,7 +74,14 @@ namespace FunctionEnglish.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
                         texts.Add((string)text.GetValue(box));
-                        box.Close();
+                        if (yes)
+                        {
+                            box.DialogResult = DialogResult.Yes;
+                        }
+                        else
+                        {
+                            box.Close();
+                        }
                     }
                 };
                 timer.Start();
