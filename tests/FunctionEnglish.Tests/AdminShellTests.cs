@@ -68,7 +68,7 @@ namespace FunctionEnglish.Tests
         }
 
         [Fact]
-        public void LoadFormShowsTheWindowOfEachNameAsADocument()
+        public void LoadFormShowsTheWindowOfEachNameAsADocumentAlsoAfterItsTabWasClosed()
         {
             FunctionEnglish.Admin.Frm_Main main = ShownMain();
             DockPanel panel = Get<DockPanel>(main, "dockPanel1");
@@ -82,7 +82,13 @@ namespace FunctionEnglish.Tests
             foreach (KeyValuePair<string, Type> w in windows)
             {
                 Messages(() => main.LoadForm(w.Key));
+                Form first = (Form)Shown(panel);
+                Assert.IsType(w.Value, first);
+                first.Close();
+                Assert.True(first.IsDisposed);
+                Messages(() => main.LoadForm(w.Key));
                 Assert.IsType(w.Value, Shown(panel));
+                Assert.NotSame(first, Shown(panel));
             }
         }
 

@@ -21,7 +21,7 @@ namespace FunctionEnglish.Admin
         //单例模式构造
         public static Frm_PripmryTitleManage GetCase() {
             // One shared instance, reused each time the window is opened.
-            if (fptm == null)
+            if (fptm == null || fptm.IsDisposed)
             {
                 fptm = new Frm_PripmryTitleManage();
             }

@@ -52,7 +52,7 @@ namespace FunctionEnglish.Admin
         public static Frm_ReadMaterialManage GetCase()
         {
             // frmm is never reset in this class, so every caller gets the same window instance.
-            if (frmm == null)
+            if (frmm == null || frmm.IsDisposed)
             {
                 frmm = new Frm_ReadMaterialManage();
             }

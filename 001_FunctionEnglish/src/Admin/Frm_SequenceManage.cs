@@ -15,7 +15,7 @@ namespace FunctionEnglish.Admin
         /// One shared instance, so opening the window again reuses the same docked form.
         /// </summary>
         public static Frm_SequenceManage GetCase() {
-            if (fsm == null)
+            if (fsm == null || fsm.IsDisposed)
             {
                 fsm = new Frm_SequenceManage();
             }

@@ -37,7 +37,7 @@ namespace FunctionEnglish.Admin
         {
             // The constructor is private, so this is the only way to get the form; one instance is
             // created on first call and reused.
-            if (fttm == null)
+            if (fttm == null || fttm.IsDisposed)
             {
                 fttm = new Frm_TopicTypeManage();
             }

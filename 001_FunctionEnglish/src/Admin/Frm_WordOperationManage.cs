@@ -43,7 +43,7 @@ namespace FunctionEnglish.Admin
         public static Frm_WordOperationManage GetCase()
         {
             // Not thread-safe, so it relies on being called from the UI thread.
-            if (fwom == null)
+            if (fwom == null || fwom.IsDisposed)
             {
                 fwom = new Frm_WordOperationManage();
             }
