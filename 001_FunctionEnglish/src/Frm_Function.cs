@@ -109,24 +109,12 @@ namespace FunctionEnglish
                 try
                 {
                     HelpModel helpModel = HelpBLL.GetDatadByHAssistantTitel(selected.HAssistantTitel);
-                    CheckStrOrRtf(rtb_Content, MSDNRijndaelManaged.DecryptStringFromString(helpModel.HContent, key, iv));
+                    Frm_Main.ChackStrOrRtf(rtb_Content, MSDNRijndaelManaged.DecryptStringFromString(helpModel.HContent, key, iv));
                 }
                 catch (Exception ex)
                 {
                     CreateErrorLog.CreateLog("功能选择", ex.Message);
                 }
-            }
-        }
-
-        private void CheckStrOrRtf(RichTextBox rtb, string strRmContent)
-        {
-            if (strRmContent.IndexOf(@"tf1") >= 0 && strRmContent.IndexOf("par") >= 0)
-            {
-                rtb.Rtf = strRmContent;
-            }
-            else
-            {
-                rtb.Text = strRmContent;
             }
         }
 

@@ -189,7 +189,7 @@ namespace FunctionEnglish
         /// </summary>
         /// <param name="rtb">当前rtb</param>
         /// <param name="strRmContent">检测的内容</param>
-        private void ChackStrOrRtf(RichTextBox rtb, string strRmContent)
+        internal static void ChackStrOrRtf(RichTextBox rtb, string strRmContent)
         {
             // Content containing both "tf1" and "par" is treated as RTF. Setting Rtf to text that
             // is not valid RTF throws ArgumentException.
@@ -236,7 +236,7 @@ namespace FunctionEnglish
                         // The passage key is stored encrypted and is decrypted with the form's key
                         // and iv. richTextBox1 acts as a converter: loading RTF and then reading
                         // Text gives the plain text that goes into sb.
-                        this.ChackStrOrRtf(richTextBox1, global::Common.Tools.Encryption.MSDNRijndaelManaged.DecryptStringFromString(currentRM, key, iv));
+                        ChackStrOrRtf(richTextBox1, global::Common.Tools.Encryption.MSDNRijndaelManaged.DecryptStringFromString(currentRM, key, iv));
                         sb.Append(richTextBox1.Text);
                         sb.Append("\n\n");
                         #endregion
@@ -250,7 +250,7 @@ namespace FunctionEnglish
                         {
                             a = j;
                             //生成。rtf显示
-                            this.ChackStrOrRtf(richTextBox1, global::Common.Tools.Encryption.MSDNRijndaelManaged.DecryptStringFromString(list[j].TopicContent, key, iv));
+                            ChackStrOrRtf(richTextBox1, global::Common.Tools.Encryption.MSDNRijndaelManaged.DecryptStringFromString(list[j].TopicContent, key, iv));
                             switch (ttm.Key.TopicTypeDescribe)
                             {
                                 case "阅读判断":
