@@ -225,5 +225,38 @@ namespace FunctionEnglish.Tests
             Assert.Equal("First passage.", Decrypt(HandedOn<Frm_TopicEdit, ReadMaterialModel>(rmManage, "dgv_RMlist", "tsmi_AddTopicByRM_Click", "rmm").RMContent));
             Assert.Equal("First passage.", Decrypt(HandedOn<Frm_TopicEdit, ReadMaterialModel>(rmManage, "dgv_RMlist", "tsmi_UpdateTopicByRm_Click", "rmm").RMContent));
         }
+
+        /// <summary>Runs the menu with no current row; returns its messages, and checks it opened no form.</summary>
+        static string[] NoneHandedOn(Form manage, string grid, string menu)
+        {
+            Get<DataGridView>(manage, grid).CurrentCell = null;
+            int open = Application.OpenForms.Count;
+            string[] shown = Messages(() => Call(manage, menu)).ToArray();
+            Assert.Equal(open, Application.OpenForms.Count);
+            return shown;
+        }
+
+        [Fact]
+        public void UpdateMenusWithoutACurrentRowOpenNothingAndSaySo()
+        {
+            TopicTypeModel noMaterial = DataTests.AddTopicType(sequence, "词汇选项", 1, 1);
+            WordOperationBLL.InsertData(new WordOperationModel { TopicTypeModel = noMaterial, WOContent = Encrypt("First?"), CorrectAnswer = "A", WOAnalysis = Encrypt("x") });
+            PrimaryTitleBLL.InsertData(new PrimaryTitelModel { PTitleDescribe = "备考策略", SequenceModel_ = sequence });
+            string[] none = { "不能修改不存在的数据！" };
+            Assert.Equal(none, NoneHandedOn(Manage<Frm_TopicTypeManage>(), "dgv_tpList", "tsmi_Update_Click"));
+            Assert.Equal(none, NoneHandedOn(Manage<Frm_WordOperationManage>(), "dgv_WOList", "tsmi_Update_Click"));
+            Assert.Equal(none, NoneHandedOn(Manage<Frm_PripmryTitleManage>(), "dgv_PrimaryList", "tsmi_Update_Click"));
+            Assert.Equal(none, NoneHandedOn(Manage<Frm_SequenceManage>(), "dgv_SequenceList", "tsmi_SequenceUpdate_Click"));
+        }
+
+        [Fact]
+        public void TopicEditMenusOnAMaterialWithoutQuestionsSaySoAndKeepTheList()
+        {
+            ReadMaterialModel rm = AddMaterial(DataTests.AddTopicType(sequence, "阅读理解", 1, 0), "The passage.");
+            Frm_TopicEdit update = Shown(new Frm_TopicEdit("U", Manage<Frm_ReadMaterialManage>(), rm));
+            Assert.Equal(new[] { "不能修改不存在的数据！", "不能删除不存在的数据！" }, Messages(() => { Call(update, "tsmi_Update_Click"); Call(update, "tsmi_Delete_Click"); }));
+            Assert.False(Get<Button>(update, "btn_Submit").Visible);
+            Assert.True(Get<Panel>(update, "panel1").Visible);
+        }
     }
 }

@@ -173,6 +173,17 @@ namespace FunctionEnglish.Tests
             Assert.Equal("B级", saved.SubjectLevelModel_.SubjectLevelDescribe);
             Assert.Equal(2, Get<DataGridView>(manage, "dgv_SequenceList").Rows.Cast<DataGridViewRow>().Count(r => r.DataBoundItem != null));
             Assert.Equal("", Get<TextBox>(edit, "txt_SeqOne").Text);
+
+            // A database that cannot be reached fails the insert, and the user is told so.
+            string con = FunctionEnglish.DALS.AccessHelper.conString;
+            FunctionEnglish.DALS.AccessHelper.conString = con.Replace("FunctionEnglish.mdb", "missing/FunctionEnglish.mdb");
+            for (int i = 0; i < 4; i++)
+            {
+                Get<TextBox>(edit, boxes[i]).Text = "MORE";
+            }
+            Assert.Equal(new[] { "添加数据失败!" }, Messages(() => Call(edit, "btn_Submit_Click")));
+            FunctionEnglish.DALS.AccessHelper.conString = con;
+            Assert.Equal(2, SequenceBLL.GetAllSequence().Count);
         }
 
         [Fact]
@@ -189,6 +200,20 @@ namespace FunctionEnglish.Tests
             Assert.Equal("阅读理解", saved.PTitleDescribe);
             Assert.Equal(sequence.SequenceId, saved.SequenceModel_.SequenceId);
             Assert.Single(Get<DataGridView>(manage, "dgv_PrimaryList").Rows.Cast<DataGridViewRow>().Where(r => r.DataBoundItem != null));
+        }
+
+        [Fact]
+        public void PrimaryTitleEditSavesNothingForASortAndLevelWithoutSequence()
+        {
+            SubjectLevelBll.InsertData(new SubjectLevelModel { SubjectLevelDescribe = "B级" });
+            Frm_PrimaryTitleEdit edit = new Frm_PrimaryTitleEdit("A", new PrimaryTitelModel(), Manage<Frm_PripmryTitleManage>());
+            edit.Show();
+            Application.DoEvents();
+            Get<ComboBox>(edit, "cbo_SubjectLevel").SelectedIndex = 1;
+            Get<TextBox>(edit, "txt_PTitleDescribe").Text = "阅读理解";
+            Assert.Equal(new[] { "该科目类别下该级别还没有序列号，请先添加序列号！" }, Messages(() => Call(edit, "btn_Submit_Click")));
+            Assert.Null(PrimaryTitleBLL.GetAllData());
+            Assert.Equal("阅读理解", Get<TextBox>(edit, "txt_PTitleDescribe").Text);
         }
 
         [Fact]
@@ -210,6 +235,18 @@ namespace FunctionEnglish.Tests
             RichTextBox shown = new RichTextBox { Rtf = MSDNRijndaelManaged.DecryptStringFromString(saved.HContent, key, iv) };
             Assert.Equal("Read the questions first", shown.Text.Trim());
             Assert.Single(Get<DataGridView>(manage, "dgv_helpList").Rows.Cast<DataGridViewRow>().Where(r => r.DataBoundItem != null));
+        }
+
+        [Fact]
+        public void HelpEditWithoutAPrimaryTitleSaysSoAndSavesNothing()
+        {
+            Frm_HelpEdit edit = new Frm_HelpEdit("A", Manage<Frm_HelpManage>(), new HelpModel());
+            edit.Show();
+            Application.DoEvents();
+            Get<TextBox>(edit, "txt_HAssistantTitel").Text = "做题技巧";
+            Get<RichTextBox>(edit, "rtb_Content").Text = "Read the questions first";
+            Assert.Equal(new[] { "有未填项！" }, Messages(() => Call(edit, "btn_Submit_Click")));
+            Assert.Null(HelpBLL.GetAllData());
         }
     }
 }

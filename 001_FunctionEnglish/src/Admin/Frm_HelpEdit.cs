@@ -210,6 +210,7 @@ namespace FunctionEnglish.Admin
             catch (Exception ex)
             {
                 CreateErrorLog.CreateLog("编辑帮助内容：插入", ex.Message);
+                CommonTools.ShowMessage("添加失败！");
             }
         }
         /// <summary>
@@ -234,6 +235,7 @@ namespace FunctionEnglish.Admin
             catch (Exception ex)
             {
                 CreateErrorLog.CreateLog("编辑帮助内容：修改", ex.Message);
+                CommonTools.ShowMessage("修改失败！");
             }
         }
         /// <summary>
@@ -269,9 +271,11 @@ namespace FunctionEnglish.Admin
         private bool CheckNotNull()
         {
             bool flag = true;
-            // Checks Text rather than Rtf, since Rtf holds header markup even for an empty box.
-            if (string.IsNullOrEmpty(txt_HAssistantTitel.Text)
-                || string.IsNullOrEmpty(rtb_Content.Text))
+            // Checks Text rather than Rtf, since Rtf holds header markup even for an empty box. A
+            // primary title must be chosen from the list.
+            if (string.IsNullOrEmpty(txt_HAssistantTitel.Text.Trim())
+                || string.IsNullOrEmpty(rtb_Content.Text)
+                || cbo_PriparyTitle.SelectedValue == null)
             {
                 flag = false;
                 CommonTools.ShowMessage("有未填项！");

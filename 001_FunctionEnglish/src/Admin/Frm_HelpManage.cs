@@ -72,6 +72,7 @@ namespace FunctionEnglish.Admin
             catch (Exception ex)
             {
                 CreateErrorLog.CreateLog("绑定帮助内容", ex.Message);
+                CommonTools.ShowMessage("加载数据失败！");
             }
         }
         /// <summary>
@@ -82,8 +83,7 @@ namespace FunctionEnglish.Admin
         /// <param name="e">事件对象</param>
         private void dgv_helpList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            // Runs for every displayed cell, so model ends up holding the last formatted row; the
-            // update menu falls back to it.
+            // Runs for every displayed cell, so model ends up holding the last formatted row.
             this.model = dgv_helpList.Rows[e.RowIndex].DataBoundItem as HelpModel;
             if (dgv_helpList.Columns[e.ColumnIndex].Name == "cl_PTitleName"
                 && this.model != null && model.PriparyTitelModel_!=null)
@@ -128,8 +128,8 @@ namespace FunctionEnglish.Admin
         /// <param name="e">事件对象</param>
         private void tsmi_Update_Click(object sender, EventArgs e)
         {
-            // Without a current row, the last row seen in CellFormatting is edited.
-            HelpModel selectedModel = dgv_helpList.CurrentRow != null ? dgv_helpList.CurrentRow.DataBoundItem as HelpModel : model;
+            // Without a current row nothing is edited.
+            HelpModel selectedModel = dgv_helpList.CurrentRow != null ? dgv_helpList.CurrentRow.DataBoundItem as HelpModel : null;
             if (selectedModel != null)
             {
                 new Frm_HelpEdit("U", this, selectedModel).Show();
@@ -161,6 +161,7 @@ namespace FunctionEnglish.Admin
                 catch (Exception ex)
                 {
                     CreateErrorLog.CreateLog("删除帮助内容", ex.Message);
+                    CommonTools.ShowMessage("删除数据失败!");
                 }
             }
         }

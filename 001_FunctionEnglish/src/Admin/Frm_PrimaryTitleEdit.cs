@@ -85,6 +85,11 @@ namespace FunctionEnglish.Admin
             if (CheckNotNull())
             {
                 CollectData();
+                // No sequence for the chosen level and sort pair: nothing is saved.
+                if (ptm.SequenceModel_ == null)
+                {
+                    return;
+                }
                 if (editType == "U")
                 {
                     Update_();
@@ -116,6 +121,7 @@ namespace FunctionEnglish.Admin
                 }
             } catch (Exception e) {
                 CreateErrorLog.CreateLog("添加主标题", e.Message);
+                CommonTools.ShowMessage("添加失败!");
             }
         }
         /// <summary>
@@ -139,6 +145,7 @@ namespace FunctionEnglish.Admin
             catch (Exception e)
             {
                 CreateErrorLog.CreateLog("修改主标题", e.Message);
+                CommonTools.ShowMessage("修改失败！");
             }
         }
         private void CollectData()
@@ -155,7 +162,7 @@ namespace FunctionEnglish.Admin
             ptm.SequenceModel_ = SequenceBLL.GetSequenceModelBySubLevelIdAndSortId(Convert.ToInt32(cbo_SubjectLevel.SelectedValue), Convert.ToInt32(cbo_SubjectSort.SelectedValue));
             if (ptm.SequenceModel_ == null)
             {
-                CommonTools.ShowMessage("该科目类别下该级别还没有序列号，现在添加？");
+                CommonTools.ShowMessage("该科目类别下该级别还没有序列号，请先添加序列号！");
             }
         }
         /// <summary>
@@ -165,7 +172,7 @@ namespace FunctionEnglish.Admin
         private bool CheckNotNull()
         {
             bool ret = true;
-            if (string.IsNullOrEmpty(txt_PTitleDescribe.Text))
+            if (string.IsNullOrEmpty(txt_PTitleDescribe.Text.Trim()))
             {
                 CommonTools.ShowMessage("有未填项！");
                 ret = false;

@@ -14,13 +14,13 @@ namespace FunctionEnglish.Admin
         //静态对象
         static Frm_PripmryTitleManage fptm;
         /// <summary>
-        /// Written by every CellFormatting call and by tsmi_Update_Click. If no row is current, the
-        /// update form gets whatever row was formatted last.
+        /// Written by every CellFormatting call and by tsmi_Update_Click, which reads the current
+        /// row into it and opens no form when there is none.
         /// </summary>
         PrimaryTitelModel ptm_;
         //单例模式构造
         public static Frm_PripmryTitleManage GetCase() {
-            // One shared instance, reused each time the window is opened.
+            // One shared instance, reused until its window is closed.
             if (fptm == null || fptm.IsDisposed)
             {
                 fptm = new Frm_PripmryTitleManage();
@@ -95,12 +95,16 @@ namespace FunctionEnglish.Admin
         /// </summary>
         private void tsmi_Update_Click(object sender, EventArgs e)
         {
-            if (dgv_PrimaryList.CurrentRow != null && dgv_PrimaryList.CurrentRow.DataBoundItem is PrimaryTitelModel)
+            ptm_ = dgv_PrimaryList.CurrentRow != null ? dgv_PrimaryList.CurrentRow.DataBoundItem as PrimaryTitelModel : null;
+            if (ptm_ != null)
             {
-                ptm_ = (PrimaryTitelModel)dgv_PrimaryList.CurrentRow.DataBoundItem;
+                Frm_PrimaryTitleEdit fpte = new Frm_PrimaryTitleEdit("U", ptm_,this);
+                fpte.Show();
             }
-            Frm_PrimaryTitleEdit fpte = new Frm_PrimaryTitleEdit("U", ptm_,this);
-            fpte.Show();
+            else
+            {
+                CommonTools.ShowMessage("不能修改不存在的数据！");
+            }
         }
 
 

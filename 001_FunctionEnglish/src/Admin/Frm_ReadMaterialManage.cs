@@ -51,7 +51,7 @@ namespace FunctionEnglish.Admin
 
         public static Frm_ReadMaterialManage GetCase()
         {
-            // frmm is never reset in this class, so every caller gets the same window instance.
+            // Every caller gets the same window until it is closed; a closed one is replaced.
             if (frmm == null || frmm.IsDisposed)
             {
                 frmm = new Frm_ReadMaterialManage();
@@ -319,7 +319,8 @@ namespace FunctionEnglish.Admin
 
         private void cbo_TopicType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!isFirstLoad)
+            // A topic type list bound to null or to no types leaves nothing selected.
+            if (!isFirstLoad && cbo_TopicType.SelectedValue != null)
             {
                 int ttid = (int)cbo_TopicType.SelectedValue;
                 List<ReadMaterialModel> rms = ReadMaterialBLL.GetRMSByTopicTypeId(ttid);

@@ -246,8 +246,8 @@ namespace FunctionEnglish.Admin
             }
             catch (Exception ex)
             {
-                // Failures are only logged; no message is shown.
                 global::Common.Tools.ErrorLog.CreateErrorLog.CreateLog("添加序列号", ex.Message);
+                CommonTools.ShowMessage("添加数据失败!");
             }
         }
 
@@ -273,6 +273,7 @@ namespace FunctionEnglish.Admin
             catch (Exception ex)
             {
                 global::Common.Tools.ErrorLog.CreateErrorLog.CreateLog("修改序列号序列号", ex.Message);
+                CommonTools.ShowMessage("修改数据失败!");
             }
         }
         /// <summary>

@@ -12,7 +12,8 @@ namespace FunctionEnglish.Admin
     {
         static Frm_SequenceManage fsm;
         /// <summary>
-        /// One shared instance, so opening the window again reuses the same docked form.
+        /// One shared instance, so opening the window again reuses the same docked form until it is
+        /// closed.
         /// </summary>
         public static Frm_SequenceManage GetCase() {
             if (fsm == null || fsm.IsDisposed)
@@ -59,9 +60,14 @@ namespace FunctionEnglish.Admin
         /// </summary>
         private void tsmi_SequenceUpdate_Click(object sender, EventArgs e)
         {
+            if (dgv_SequenceList.CurrentRow == null || dgv_SequenceList.CurrentRow.Cells[4].Value == null)
+            {
+                CommonTools.ShowMessage("不能修改不存在的数据！");
+                return;
+            }
             //传入所选序列号描述
             SequenceModel sm = new SequenceModel();
-            // CurrentRow must exist. Only the cipher-text description is handed to the edit form.
+            // Only the cipher-text description is handed to the edit form.
             sm.SequenceDescribe = dgv_SequenceList.CurrentRow.Cells[4].Value.ToString();
             Frm_SequenceEdit fse = new Frm_SequenceEdit(sm, "U", this);
             fse.Show();

@@ -306,15 +306,15 @@ namespace FunctionEnglish.Admin
         /// </summary>
         private void tsmi_Update_Click(object sender, EventArgs e)
         {
-            // This switches from the list view back to the editors for the selected row.
-            panel1.Visible = false;
-            label4.Visible = true;
-            label5.Visible = true;
-            btn_Submit.Visible = true;
             // CurrentRow is null when the list is empty.
             tm_ = dgv_TopicList.CurrentRow != null ? dgv_TopicList.CurrentRow.DataBoundItem as TopicModel : null;
             if (tm_ != null && tm_.TopicId > 0)
             {
+                // This switches from the list view back to the editors for the selected row.
+                panel1.Visible = false;
+                label4.Visible = true;
+                label5.Visible = true;
+                btn_Submit.Visible = true;
                 txt_Id.Text = tm_.TopicId.ToString();
                 string str = null;
                 try
@@ -369,7 +369,7 @@ namespace FunctionEnglish.Admin
         private void tsmi_Delete_Click(object sender, EventArgs e)
         {
             // Column 0 is cl_id, bound to topicId, so the cast expects a boxed int.
-            if (dgv_TopicList.CurrentRow.Cells[0].Value != null)
+            if (dgv_TopicList.CurrentRow != null && dgv_TopicList.CurrentRow.Cells[0].Value != null)
             {
                 int id = (int)dgv_TopicList.CurrentRow.Cells[0].Value;
                 int delin = 0;

@@ -36,7 +36,7 @@ namespace FunctionEnglish.Admin
         public static Frm_TopicTypeManage GetCase()
         {
             // The constructor is private, so this is the only way to get the form; one instance is
-            // created on first call and reused.
+            // created on first call and reused until it is closed.
             if (fttm == null || fttm.IsDisposed)
             {
                 fttm = new Frm_TopicTypeManage();
@@ -59,7 +59,7 @@ namespace FunctionEnglish.Admin
         /// </summary>
         public void BindListData()
         {
-            // If loading fails the list stays null and the grid is bound to null, showing no rows.
+            // If loading fails the user is told, the list stays null and the grid shows no rows.
             List<TopicTypeModel> listTTM = null;
             try
             {
@@ -68,6 +68,7 @@ namespace FunctionEnglish.Admin
             catch (Exception ex)
             {
                 global::Common.Tools.ErrorLog.CreateErrorLog.CreateLog("题目类型列表：绑定列表信息", ex.Message);
+                CommonTools.ShowMessage("加载数据失败！");
             }
             // Only the designer columns are shown. The sort and level columns have no
             // DataPropertyName and are filled in CellFormatting.
@@ -142,11 +143,15 @@ namespace FunctionEnglish.Admin
         /// <param name="e"></param>
         private void tsmi_Update_Click(object sender, EventArgs e)
         {
-            if (dgv_tpList.CurrentRow != null && dgv_tpList.CurrentRow.DataBoundItem is TopicTypeModel)
+            ttm = dgv_tpList.CurrentRow != null ? dgv_tpList.CurrentRow.DataBoundItem as TopicTypeModel : null;
+            if (ttm != null)
             {
-                ttm = (TopicTypeModel)dgv_tpList.CurrentRow.DataBoundItem;
+                new Frm_TopicTypeEdit("U", ttm, this).Show();
             }
-            new Frm_TopicTypeEdit("U", ttm, this).Show();
+            else
+            {
+                CommonTools.ShowMessage("不能修改不存在的数据！");
+            }
         }
     }
 }

@@ -295,13 +295,14 @@ namespace FunctionEnglish.Admin
             }
             try
             {
-                // If the lookup throws, TopicTypeModel keeps its previous value, which is null for
-                // a new model.
+                // If the lookup throws, nothing is saved.
                 wom.TopicTypeModel = TopicTypeBLL.GetDataByTopicTypeId(Convert.ToInt32(this.cbo_TopicType.SelectedValue));
             }
             catch (Exception ex)
             {
                 CreateErrorLog.CreateLog("无材料题目编辑：收集数据", ex.Message);
+                CommonTools.ShowMessage("获取题目类型失败!");
+                flag = false;
             }
             // With a fixed key and IV the same RTF always encrypts to the same string, which is
             // what lets the duplicate check compare ciphertext. Any formatting difference makes it

@@ -70,12 +70,16 @@ namespace FunctionEnglish.Admin
         /// <param name="e"></param>
         private void tsmi_Update_Click(object sender, EventArgs e)
         {
-            if (dgv_WOList.CurrentRow != null && dgv_WOList.CurrentRow.DataBoundItem is WordOperationModel)
+            wom = dgv_WOList.CurrentRow != null ? dgv_WOList.CurrentRow.DataBoundItem as WordOperationModel : null;
+            if (wom != null)
             {
-                wom = (WordOperationModel)dgv_WOList.CurrentRow.DataBoundItem;
+                Frm_WordOperationEdit wodetail = new Frm_WordOperationEdit("U", this, wom);
+                wodetail.Show();
             }
-            Frm_WordOperationEdit wodetail = new Frm_WordOperationEdit("U", this, wom);
-            wodetail.Show();
+            else
+            {
+                CommonTools.ShowMessage("不能修改不存在的数据！");
+            }
         }
 
         /// <summary>
