@@ -66,7 +66,7 @@ namespace FunctionEnglish
                     CommonTools.GetAllTopics();
                     Frm_Main frm_Main = new Frm_Main();
                     frm_Main.Show();
-                    this.Hide();
+                    this.Close();
                 }
                 else
                 {

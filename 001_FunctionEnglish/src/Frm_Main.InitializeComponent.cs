@@ -97,6 +97,7 @@ namespace FunctionEnglish
             this.rdb_6_10_B.TabStop = true;
             this.rdb_6_10_B.Text = "B";
             this.rdb_6_10_B.UseVisualStyleBackColor = false;
+            this.rdb_6_10_B.Click += new System.EventHandler(this.rdb_1_1_A_CheckedChanged);
             // 
             // rdb_6_10_D
             // 

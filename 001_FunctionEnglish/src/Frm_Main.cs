@@ -511,7 +511,7 @@ namespace FunctionEnglish
                 CommonTools.ShowMessage("交卷时间到\n\n系统将自动提交您的答案!");
                 Frm_Sore frm = new Frm_Sore();
                 frm.Show();
-                this.Hide();
+                this.Close();
             }
         }
 
@@ -550,14 +550,13 @@ namespace FunctionEnglish
             if (CommonTools.CheckEndAnswer())
             {
                 // Stop the clock and reset it before opening the score view, so no further tick
-                // can run on the hidden form.
+                // can run on the closed form.
                 timer_ShowTime.Stop();
                 CommonResouse.strTime = "120:00";
                 Frm_Sore frm = new Frm_Sore();
                 frm.Show();
-                // The form is hidden, not closed, so it stays alive and keeps its selected
-                // answers.
-                this.Hide();
+                // The answers stay in CommonResouse.AllTopics, so the form is closed.
+                this.Close();
             }
         }
 

@@ -265,30 +265,31 @@ namespace FunctionEnglish
         private void ShowSummary(KeyValuePair<TopicTypeModel, Dictionary<string, IList>> item, KeyValuePair<string, IList> topics, ListView lv)
         {
             List<TopicModel> topicsLs = topics.Value as List<TopicModel>;
+            // Row numbers run on from the rows of the type's earlier passages.
             for (int i = 0; i < topicsLs.Count; i++)
             {
-                ListViewItem listViewItem = new ListViewItem((i + 1).ToString());
+                ListViewItem listViewItem = new ListViewItem((lv.Items.Count + 1).ToString());
                 lv.Items.Add(listViewItem);
-                lv.Items[i].SubItems.Add(topicsLs[i].CorrectAnswer);
+                listViewItem.SubItems.Add(topicsLs[i].CorrectAnswer);
 
                 if (!string.IsNullOrEmpty(topicsLs[i].UserAnawer))
                 {
-                    lv.Items[i].SubItems.Add(topicsLs[i].UserAnawer);
+                    listViewItem.SubItems.Add(topicsLs[i].UserAnawer);
                     if (topicsLs[i].UserAnawer == topicsLs[i].CorrectAnswer)
                     {
-                        lv.Items[i].SubItems.Add(item.Key.Score.ToString());
+                        listViewItem.SubItems.Add(item.Key.Score.ToString());
                     }
                     else
                     {
-                        lv.Items[i].SubItems.Add(" 0 ");
-                        lv.Items[i].BackColor = Color.FromArgb(111, 111, 110);
+                        listViewItem.SubItems.Add(" 0 ");
+                        listViewItem.BackColor = Color.FromArgb(111, 111, 110);
                     }
                 }
                 else
                 {
-                    lv.Items[i].SubItems.Add("未答");
-                    lv.Items[i].SubItems.Add(" 0 ");
-                    lv.Items[i].BackColor = Color.FromArgb(111, 111, 110);
+                    listViewItem.SubItems.Add("未答");
+                    listViewItem.SubItems.Add(" 0 ");
+                    listViewItem.BackColor = Color.FromArgb(111, 111, 110);
                 }
             }
         }
@@ -392,14 +393,20 @@ namespace FunctionEnglish
                         foreach (KeyValuePair<string, IList> readUnderStand in item.Value)
                         {
                             List<TopicModel> tops = readUnderStand.Value as List<TopicModel>;
+                            // Rows are numbered on across the passages, so a row past this
+                            // passage's questions belongs to a later passage.
+                            if (ListRowID >= tops.Count)
+                            {
+                                ListRowID -= tops.Count;
+                                continue;
+                            }
 
                             //材料中如果有回车符，必须处理一下，处理的方式如下；
                             CheckStrOrRtf(rtb_Article, MSDNRijndaelManaged.DecryptStringFromString(readUnderStand.Key, key, iv));
 
-                            // Every entry of the matching type writes to the same boxes, so the
-                            // last entry enumerated is what stays visible.
                             CheckStrOrRtf(rtb_TopicContent, MSDNRijndaelManaged.DecryptStringFromString(tops[ListRowID].TopicContent, key, iv));
                             CheckStrOrRtf(rtb_Analysis, MSDNRijndaelManaged.DecryptStringFromString(tops[ListRowID].Analysis, key, iv));
+                            break;
                         }
                     }
                 }
@@ -452,8 +459,7 @@ namespace FunctionEnglish
 
             Frm_Main frm_Main = new Frm_Main();
             frm_Main.Show();
-            // The form is hidden rather than closed, so it stays alive after Frm_Main opens.
-            this.Hide();
+            this.Close();
         }
 
         private void btn_CreateNewTopics_Click(object sender, EventArgs e)
@@ -461,14 +467,14 @@ namespace FunctionEnglish
             CommonTools.GetAllTopics();
             Frm_Main m = new Frm_Main();
             m.Show();
-            this.Hide();
+            this.Close();
         }
 
         private void btn_GoFunction_Click(object sender, EventArgs e)
         {
             Frm_Function frm = new Frm_Function();
             frm.Show();
-            this.Hide();
+            this.Close();
         }
     }
 }

@@ -214,6 +214,13 @@ namespace FunctionEnglish.Tests
             Get<RadioButton>(exam, "rdb_5_2_F").PerformClick();
             Assert.Equal("F", ((TopicModel)Section("补全短文")[1]).UserAnawer);
 
+            // Question 60 is the tenth of the cloze passage.
+            List<TopicModel> cloze = (List<TopicModel>)Section("完形填空");
+            cloze.AddRange(Enumerable.Range(3, 8).Select(q => new TopicModel { TopicContent = Enc("完形填空 1 question " + q), CorrectAnswer = "B", Analysis = Enc("x") }));
+            Get<Button>(exam, "btn_FullWords").PerformClick();
+            Get<RadioButton>(exam, "rdb_6_10_B").PerformClick();
+            Assert.Equal("B", cloze[9].UserAnawer);
+
             Get<Button>(exam, "btn_ReadUnderstand").PerformClick();
             Get<RadioButton>(exam, "rdb__4_2_1_D").PerformClick();
             Assert.Equal("D", ((TopicModel)Section("阅读理解", 1)[0]).UserAnawer);
@@ -258,16 +265,35 @@ namespace FunctionEnglish.Tests
             Assert.Equal("", ((TopicModel)Section("阅读判断")[1]).UserAnawer);
             Assert.Same(paper, CommonResouse.AllTopics);
             Assert.NotNull(Visible("Frm_Main"));
-            Assert.False(score.Visible);
+            Assert.True(score.IsDisposed);
 
+            score = new Frm_Sore();
             score.Show();
             Get<Button>(score, "btn_CreateNewTopics").PerformClick();
             Assert.NotSame(paper, CommonResouse.AllTopics);
 
+            score = new Frm_Sore();
             score.Show();
             Get<Button>(score, "btn_GoFunction").PerformClick();
             Assert.NotNull(Visible("Frm_Function"));
-            Assert.False(score.Visible);
+            Assert.True(score.IsDisposed);
+        }
+
+        [Fact]
+        public void ScoreReport_NumbersRowsOnAcrossTheSecondPassageOfAType()
+        {
+            Seed();
+            DrawPaper();
+            Dictionary<string, IList> judge = CommonResouse.AllTopics.First(k => k.Key.TopicTypeDescribe == "阅读判断").Value;
+            judge.Add(Enc("阅读判断 passage 2"), Enumerable.Range(1, 3).Select(q => new TopicModel { TopicContent = Enc("阅读判断 2 question " + q), CorrectAnswer = "B", Analysis = Enc("阅读判断 2 analysis " + q) }).ToList());
+            ((TopicModel)Section("阅读判断", 1)[0]).UserAnawer = "B";
+            Frm_Sore score = new Frm_Sore();
+            score.Show();
+            ListView rows = Get<ListView>(score, "lv_ReadJudge");
+            Assert.Equal(new[] { "1 B 未答 0", "2 B 未答 0", "3 B B 1", "4 B 未答 0", "5 B 未答 0" }, rows.Items.Cast<ListViewItem>().Select(i => string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text.Trim()))));
+            rows.Items[4].Selected = true;
+            Assert.Equal("阅读判断 passage 2", Get<RichTextBox>(score, "rtb_Article").Text);
+            Assert.Equal("阅读判断 2 analysis 3", Get<RichTextBox>(score, "rtb_Analysis").Text);
         }
 
         [Fact]
