@@ -82,14 +82,10 @@ namespace FunctionEnglish.Admin
 
         private void btn_Submit_Click(object sender, EventArgs e)
         {
-            if (CheckNotNull())
+            // CollectData is false when the chosen level and sort pair has no sequence; then nothing
+            // is saved.
+            if (CheckNotNull() && CollectData())
             {
-                CollectData();
-                // No sequence for the chosen level and sort pair: nothing is saved.
-                if (ptm.SequenceModel_ == null)
-                {
-                    return;
-                }
                 if (editType == "U")
                 {
                     Update_();
@@ -148,7 +144,7 @@ namespace FunctionEnglish.Admin
                 CommonTools.ShowMessage("修改失败！");
             }
         }
-        private void CollectData()
+        private bool CollectData()
         {
             if (editType == "U")
             {
@@ -164,6 +160,7 @@ namespace FunctionEnglish.Admin
             {
                 CommonTools.ShowMessage("该科目类别下该级别还没有序列号，请先添加序列号！");
             }
+            return ptm.SequenceModel_ != null;
         }
         /// <summary>
         /// Only the description is checked. The combo boxes are DropDownList, so their text cannot
