@@ -3,9 +3,6 @@ using System.Windows.Forms;
 
 namespace FunctionEnglish
 {
-    using System;
-    
-    
     public partial class Frm_Main : System.Windows.Forms.Form
     {
         

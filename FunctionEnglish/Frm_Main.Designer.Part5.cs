@@ -11,9 +11,6 @@ namespace FunctionEnglish
     /// </summary>
     public partial class Frm_Main : Form
     {
-        /// <summary>
-        /// All answer buttons here share radioButton128_Click; the form's layout resumes last.
-        /// </summary>
         private void InitializeComponentPart5()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Frm_Main));
