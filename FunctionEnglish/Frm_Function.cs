@@ -108,7 +108,7 @@ namespace FunctionEnglish
             {
                 try
                 {
-                    HelpModel helpModel = HelpBLL.GetDatadByHAssistantTitel(selected.HAssistantTitel);
+                    HelpModel helpModel = HelpBLL.GetDataByHAssistantTitel(selected.HAssistantTitel);
                     Frm_Main.ChackStrOrRtf(rtb_Content, MSDNRijndaelManaged.DecryptStringFromString(helpModel.HContent, key, iv));
                 }
                 catch (Exception ex)

@@ -331,11 +331,11 @@ namespace FunctionEnglish
             //判断是否有material
             if (currentTTM.IsHasMaterial == 0)
             {
-                (((List<TopicModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex] as TopicModel).UserAnawer = answerTeString;
+                (((List<TopicModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex] as TopicModel).UserAnswer = answerTeString;
             }
             else//有material
             {
-                ((List<WordOperationModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex].UserAnawer = answerTeString;
+                ((List<WordOperationModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex].UserAnswer = answerTeString;
             }
 
         }
@@ -368,11 +368,11 @@ namespace FunctionEnglish
             //判断是否有material
             if (currentTTM.IsHasMaterial == 0)
             {
-                (((List<TopicModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex] as TopicModel).UserAnawer = anaWer;
+                (((List<TopicModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex] as TopicModel).UserAnswer = anaWer;
             }
             else//有material
             {
-                ((List<WordOperationModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex].UserAnawer = anaWer;
+                ((List<WordOperationModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex].UserAnswer = anaWer;
             }
         }
 

@@ -73,11 +73,11 @@ namespace FunctionEnglish
                                 // list view starts empty and the type has a single entry.
                                 lv_WordOperation.Items[i].SubItems.Add(listWord[i].CorrectAnswer);
 
-                                if (!string.IsNullOrEmpty(listWord[i].UserAnawer))
+                                if (!string.IsNullOrEmpty(listWord[i].UserAnswer))
                                 {
-                                    lv_WordOperation.Items[i].SubItems.Add(listWord[i].UserAnawer);
+                                    lv_WordOperation.Items[i].SubItems.Add(listWord[i].UserAnswer);
 
-                                    if (listWord[i].UserAnawer == listWord[i].CorrectAnswer)
+                                    if (listWord[i].UserAnswer == listWord[i].CorrectAnswer)
                                     {
                                         // Vocabulary rows read the score from each topic's own
                                         // TopicTypeModel; the other types use item.Key.Score.
@@ -119,10 +119,10 @@ namespace FunctionEnglish
                                 lv_ReadUnderstand.Items.Add(listViewItem);
                                 listViewItem.SubItems.Add(listReadUnderStand[i].CorrectAnswer);
 
-                                if (!string.IsNullOrEmpty(listReadUnderStand[i].UserAnawer))
+                                if (!string.IsNullOrEmpty(listReadUnderStand[i].UserAnswer))
                                 {
-                                    listViewItem.SubItems.Add(listReadUnderStand[i].UserAnawer);
-                                    if (listReadUnderStand[i].UserAnawer == listReadUnderStand[i].CorrectAnswer)
+                                    listViewItem.SubItems.Add(listReadUnderStand[i].UserAnswer);
+                                    if (listReadUnderStand[i].UserAnswer == listReadUnderStand[i].CorrectAnswer)
                                     {
                                         listViewItem.SubItems.Add(item.Key.Score.ToString());
                                     }
@@ -211,12 +211,12 @@ namespace FunctionEnglish
                         {
                             // Equality is tested before emptiness. An answer counts as wrong only
                             // when it is non-empty and differs from the correct one.
-                            if (tops[i].UserAnawer == tops[i].CorrectAnswer)
+                            if (tops[i].UserAnswer == tops[i].CorrectAnswer)
                             {
                                 totalScore += item.Key.Score;
                                 ana.CorrectTopicCount += 1;
                             }
-                            else if (string.IsNullOrEmpty(tops[i].UserAnawer))
+                            else if (string.IsNullOrEmpty(tops[i].UserAnswer))
                             {
                                 ana.HasNoAnswerCount += 1;
                             }
@@ -231,12 +231,12 @@ namespace FunctionEnglish
                         List<WordOperationModel> wordOps = topicValue.Value as List<WordOperationModel>;
                         for (int i = 0; i < wordOps.Count; i++)
                         {
-                            if (wordOps[i].UserAnawer == wordOps[i].CorrectAnswer)
+                            if (wordOps[i].UserAnswer == wordOps[i].CorrectAnswer)
                             {
                                 totalScore += item.Key.Score;
                                 ana.CorrectTopicCount += 1;
                             }
-                            else if (string.IsNullOrEmpty(wordOps[i].UserAnawer))
+                            else if (string.IsNullOrEmpty(wordOps[i].UserAnswer))
                             {
                                 ana.HasNoAnswerCount += 1;
                             }
@@ -272,10 +272,10 @@ namespace FunctionEnglish
                 lv.Items.Add(listViewItem);
                 listViewItem.SubItems.Add(topicsLs[i].CorrectAnswer);
 
-                if (!string.IsNullOrEmpty(topicsLs[i].UserAnawer))
+                if (!string.IsNullOrEmpty(topicsLs[i].UserAnswer))
                 {
-                    listViewItem.SubItems.Add(topicsLs[i].UserAnawer);
-                    if (topicsLs[i].UserAnawer == topicsLs[i].CorrectAnswer)
+                    listViewItem.SubItems.Add(topicsLs[i].UserAnswer);
+                    if (topicsLs[i].UserAnswer == topicsLs[i].CorrectAnswer)
                     {
                         listViewItem.SubItems.Add(item.Key.Score.ToString());
                     }
@@ -443,7 +443,7 @@ namespace FunctionEnglish
                         {
                             // Answers are cleared in place, so Frm_Main reuses the same paper. An
                             // empty string counts as unanswered when scoring.
-                            tops[i].UserAnawer = "";
+                            tops[i].UserAnswer = "";
                         }
                     }
                     else if (item.Key.IsHasMaterial == 1)
@@ -451,7 +451,7 @@ namespace FunctionEnglish
                         List<WordOperationModel> wordOps = topicValue.Value as List<WordOperationModel>;
                         for (int i = 0; i < wordOps.Count; i++)
                         {
-                            wordOps[i].UserAnawer = "";
+                            wordOps[i].UserAnswer = "";
                         }
                     }
                 }

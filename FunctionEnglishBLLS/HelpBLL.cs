@@ -43,11 +43,11 @@ namespace FunctionEnglish.BLLS
         /// Matches on the assistant title string as given; a null or empty title goes to the data
         /// layer unchecked.
         /// </summary>
-        public static HelpModel GetDatadByHAssistantTitel(string hAssistantTitel)
+        public static HelpModel GetDataByHAssistantTitel(string hAssistantTitel)
         {
             try
             {
-                return HelpDAL.GetDatadByHAssistantTitel(hAssistantTitel);
+                return HelpDAL.GetDataByHAssistantTitel(hAssistantTitel);
             }
             catch (Exception ex)
             {

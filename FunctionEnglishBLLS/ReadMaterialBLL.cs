@@ -69,14 +69,11 @@ namespace FunctionEnglish.BLLS
             }
         }
 
-        /// <summary>
-        /// The method name is spelled Seqence; callers must use that spelling.
-        /// </summary>
-        public static List<ReadMaterialModel> GetDataBySeqenceId(int sequenceId)
+        public static List<ReadMaterialModel> GetDataBySequenceId(int sequenceId)
         {
             try
             {
-                return ReadMaterialDAL.GetDataBySeqenceId(sequenceId);
+                return ReadMaterialDAL.GetDataBySequenceId(sequenceId);
             }
             catch (Exception ex)
             {

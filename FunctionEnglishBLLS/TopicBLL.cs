@@ -80,14 +80,13 @@ namespace FunctionEnglish.BLLS
         }
 
         /// <summary>
-        /// Counts questions through the passage text instead of its id; the method name is spelled
-        /// Topicf.
+        /// Counts questions through the passage text instead of its id.
         /// </summary>
-        public static int GetTopicfCountByRMContent(string rmContent)
+        public static int GetTopicCountByRMContent(string rmContent)
         {
             try
             {
-                return TopicDAL.GetTopicfCountByRMContent(rmContent);
+                return TopicDAL.GetTopicCountByRMContent(rmContent);
             }
             catch (Exception ex)
             {

@@ -78,10 +78,7 @@ namespace FunctionEnglish.BLLS
             }
         }
 
-        /// <summary>
-        /// The name here drops the Get prefix used by the data layer method it calls.
-        /// </summary>
-        public static List<int> WoIDByTopicTypeId(int topicTypeId)
+        public static List<int> GetWoIDByTopicTypeId(int topicTypeId)
         {
             try
             {

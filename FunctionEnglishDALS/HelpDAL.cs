@@ -30,7 +30,7 @@ namespace FunctionEnglish.DALS
                         {
                             HelpModel helpModel = new HelpModel();
                             helpModel.HelpId = Convert.ToInt32(reader["helpId"]);
-                            helpModel.PriparyTitelModel_ = PrimaryTitleDAL.GetDataById(Convert.ToInt32(reader["pTitleId"]));
+                            helpModel.PrimaryTitelModel_ = PrimaryTitleDAL.GetDataById(Convert.ToInt32(reader["pTitleId"]));
                             helpModel.HAssistantTitel = reader["hAssistantTitel"].ToString();
                             helpModel.HContent = reader["hContent"].ToString();
                             list.Add(helpModel);
@@ -64,7 +64,7 @@ namespace FunctionEnglish.DALS
         /// <summary>
         /// 根据副标题得到一条帮助内容
         /// </summary>
-        public static HelpModel GetDatadByHAssistantTitel(string hAssistantTitel)
+        public static HelpModel GetDataByHAssistantTitel(string hAssistantTitel)
         {
             List<HelpModel> list = GetList(selectSql + "where hAssistantTitel = @hAssistantTitel", new OleDbParameter("@hAssistantTitel", (object)hAssistantTitel ?? DBNull.Value));
             return list == null ? null : list[0];
@@ -78,7 +78,7 @@ namespace FunctionEnglish.DALS
             string sql = "insert into we_Help (pTitleId,hAssistantTitel,hContent) values (@pTitleId,@hAssistantTitel,@hContent)";
             OleDbParameter[] param =
             {
-                new OleDbParameter("@pTitleId",helpModel.PriparyTitelModel_.PTitleId),
+                new OleDbParameter("@pTitleId",helpModel.PrimaryTitelModel_.PTitleId),
                 new OleDbParameter("@hAssistantTitel",helpModel.HAssistantTitel),
                 new OleDbParameter("@hContent",helpModel.HContent)
             };
@@ -93,7 +93,7 @@ namespace FunctionEnglish.DALS
             string sql = "update we_Help set pTitleId = @pTitleId,hAssistantTitel = @hAssistantTitel,hContent = @hContent where helpId = @helpId";
             OleDbParameter[] param =
             {
-                new OleDbParameter("@pTitleId",helpModel.PriparyTitelModel_.PTitleId),
+                new OleDbParameter("@pTitleId",helpModel.PrimaryTitelModel_.PTitleId),
                 new OleDbParameter("@hAssistantTitel",helpModel.HAssistantTitel),
                 new OleDbParameter("@hContent",helpModel.HContent),
                 new OleDbParameter("@helpId",helpModel.HelpId)

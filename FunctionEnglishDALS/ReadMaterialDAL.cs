@@ -94,7 +94,7 @@ namespace FunctionEnglish.DALS
         /// <summary>
         /// 通过序列号得到其题型下的所有材料
         /// </summary>
-        public static List<ReadMaterialModel> GetDataBySeqenceId(int sequenceId)
+        public static List<ReadMaterialModel> GetDataBySequenceId(int sequenceId)
         {
             string sql = @"select WE_ReadMaterial.rm_Id,WE_ReadMaterial.rm_Content,WE_ReadMaterial.topicTypeId
                                 FROM WE_ReadMaterial INNER JOIN we_TopicType ON WE_ReadMaterial.topicTypeId = we_TopicType.topicTypeId

@@ -132,7 +132,7 @@ namespace FunctionEnglish.DALS
         /// </summary>
         /// <param name="rmContent"></param>
         /// <returns></returns>
-        public static int GetTopicfCountByRMContent(string rmContent)
+        public static int GetTopicCountByRMContent(string rmContent)
         {
             int count = 0;
             string sql = @"SELECT count(WE_Topics.topicID)

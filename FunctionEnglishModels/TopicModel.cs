@@ -13,7 +13,7 @@ namespace FunctionEnglish.Models
         public ReadMaterialModel RMModel { get; set; }
         public string TopicContent { get; set; }
         public string CorrectAnswer { get; set; }
-        public string UserAnawer { get; set; }
+        public string UserAnswer { get; set; }
         public string Analysis { get; set; }
     }
 }

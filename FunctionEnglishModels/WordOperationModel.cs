@@ -13,7 +13,7 @@ namespace FunctionEnglish.Models
         public TopicTypeModel TopicTypeModel { get; set; }
         public string WOContent { get; set; }
         public string CorrectAnswer { get; set; }
-        public string UserAnawer { get; set; }
+        public string UserAnswer { get; set; }
         public string WOAnalysis { get; set; }
     }
 }

@@ -76,11 +76,11 @@ namespace FunctionEnglish.Admin
             {
                 txt_Id.Text = helpModel.HelpId.ToString();
                 //科目级别
-                cbo_SubjectLevel.SelectedValue = this.helpModel.PriparyTitelModel_.SequenceModel_.SubjectLevelModel_.SubjectLevelId;
+                cbo_SubjectLevel.SelectedValue = this.helpModel.PrimaryTitelModel_.SequenceModel_.SubjectLevelModel_.SubjectLevelId;
                 //科目类型
-                cbo_SubjectSort.SelectedValue = this.helpModel.PriparyTitelModel_.SequenceModel_.SubjectSortModel_.SubjectSortId;
+                cbo_SubjectSort.SelectedValue = this.helpModel.PrimaryTitelModel_.SequenceModel_.SubjectSortModel_.SubjectSortId;
                 //主标题
-                cbo_PriparyTitle.SelectedValue = this.helpModel.PriparyTitelModel_.PTitleId;
+                cbo_PriparyTitle.SelectedValue = this.helpModel.PrimaryTitelModel_.PTitleId;
                 txt_HAssistantTitel.Text = helpModel.HAssistantTitel;
                 //解密帮助内容
                 try
@@ -253,7 +253,7 @@ namespace FunctionEnglish.Admin
             {
                 // Loads the full primary title record by the selected id; no selection converts to
                 // 0. On failure the model keeps its previous primary title.
-                helpModel.PriparyTitelModel_ = PrimaryTitleBLL.GetDataById(Convert.ToInt32(cbo_PriparyTitle.SelectedValue));
+                helpModel.PrimaryTitelModel_ = PrimaryTitleBLL.GetDataById(Convert.ToInt32(cbo_PriparyTitle.SelectedValue));
             }
             catch (Exception ex)
             {

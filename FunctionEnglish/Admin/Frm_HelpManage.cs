@@ -86,9 +86,9 @@ namespace FunctionEnglish.Admin
             // Runs for every displayed cell, so model ends up holding the last formatted row.
             this.model = dgv_helpList.Rows[e.RowIndex].DataBoundItem as HelpModel;
             if (dgv_helpList.Columns[e.ColumnIndex].Name == "cl_PTitleName"
-                && this.model != null && model.PriparyTitelModel_!=null)
+                && this.model != null && model.PrimaryTitelModel_!=null)
             {
-                e.Value = this.model.PriparyTitelModel_.PTitleDescribe;
+                e.Value = this.model.PrimaryTitelModel_.PTitleDescribe;
                 e.FormattingApplied = true;
             }
             if (dgv_helpList.Columns[e.ColumnIndex].Name == "cl_HContent"

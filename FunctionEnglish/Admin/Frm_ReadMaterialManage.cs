@@ -148,7 +148,7 @@ namespace FunctionEnglish.Admin
             List<ReadMaterialModel> rms = null;
             if (sm != null)
             {
-                rms = ReadMaterialBLL.GetDataBySeqenceId(sm.SequenceId);
+                rms = ReadMaterialBLL.GetDataBySequenceId(sm.SequenceId);
             }
             dgv_RMlist.AutoGenerateColumns = false;
             dgv_RMlist.DataSource = rms;

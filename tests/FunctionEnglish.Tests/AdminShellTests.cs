@@ -230,7 +230,7 @@ namespace FunctionEnglish.Tests
 
             HelpModel saved = HelpBLL.GetAllData().Single();
             Assert.Equal("做题技巧", saved.HAssistantTitel);
-            Assert.Equal("阅读理解", saved.PriparyTitelModel_.PTitleDescribe);
+            Assert.Equal("阅读理解", saved.PrimaryTitelModel_.PTitleDescribe);
             byte[] key = SerialiseTool.DeSerialise(CommonResouse.KeyPath) as byte[], iv = SerialiseTool.DeSerialise(CommonResouse.IVPath) as byte[];
             RichTextBox shown = new RichTextBox { Rtf = MSDNRijndaelManaged.DecryptStringFromString(saved.HContent, key, iv) };
             Assert.Equal("Read the questions first", shown.Text.Trim());

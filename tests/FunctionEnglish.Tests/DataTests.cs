@@ -108,11 +108,11 @@ namespace FunctionEnglish.Tests
             TopicBLL.InsertData(new TopicModel { RMModel = material, TopicContent = "q2", CorrectAnswer = "B", Analysis = "" });
 
             Assert.Equal(2, TopicBLL.GetTopicCountByRMID(material.RMID));
-            Assert.Equal(2, TopicBLL.GetTopicfCountByRMContent("passage"));
+            Assert.Equal(2, TopicBLL.GetTopicCountByRMContent("passage"));
             Assert.Equal(new[] { "q1", "q2" }, TopicBLL.GetTopicModelByRMID(material.RMID).Select(t => t.TopicContent));
             Assert.Equal("passage", ReadMaterialBLL.GetDataByRmContent("passage"));
             Assert.Equal("", ReadMaterialBLL.GetDataByRmContent("none"));
-            Assert.Equal(2, ReadMaterialBLL.GetDataBySeqenceId(type.SequenceModel_.SequenceId).Count);
+            Assert.Equal(2, ReadMaterialBLL.GetDataBySequenceId(type.SequenceModel_.SequenceId).Count);
             Assert.Single(ReadMaterialBLL.GetDataByRandom(type));
             Assert.Equal("阅读理解", ReadMaterialBLL.GetDataByRmId(material.RMID).TopicTypeModel_.TopicTypeDescribe);
         }
@@ -124,14 +124,14 @@ namespace FunctionEnglish.Tests
             PrimaryTitleBLL.InsertData(new PrimaryTitelModel { PTitleDescribe = "备考策略", SequenceModel_ = sequence });
             PrimaryTitleBLL.InsertData(new PrimaryTitelModel { PTitleDescribe = "考试概要", SequenceModel_ = sequence });
             PrimaryTitelModel title = PrimaryTitleBLL.GetDataBySequenceId(sequence.SequenceId).Single(p => p.PTitleDescribe == "备考策略");
-            HelpBLL.InsertData(new HelpModel { PriparyTitelModel_ = title, HAssistantTitel = "第一节", HContent = "内容" });
+            HelpBLL.InsertData(new HelpModel { PrimaryTitelModel_ = title, HAssistantTitel = "第一节", HContent = "内容" });
 
             HelpModel help = HelpBLL.GetDataByPTitleId(title.PTitleId).Single();
-            Assert.Equal("备考策略", help.PriparyTitelModel_.PTitleDescribe);
+            Assert.Equal("备考策略", help.PrimaryTitelModel_.PTitleDescribe);
             help.HContent = "新内容";
             HelpBLL.UpdateData(help);
-            Assert.Equal("新内容", HelpBLL.GetDatadByHAssistantTitel("第一节").HContent);
-            Assert.Null(HelpBLL.GetDatadByHAssistantTitel("none"));
+            Assert.Equal("新内容", HelpBLL.GetDataByHAssistantTitel("第一节").HContent);
+            Assert.Null(HelpBLL.GetDataByHAssistantTitel("none"));
         }
 
         [Fact]

@@ -52,7 +52,7 @@ namespace FunctionEnglish.Tests
             SequenceBLL.InsertData(new SequenceModel { SequenceView = "", SequenceDescribe = "", SubjectSortModel_ = SubjectSortBLL.GetAllData()[0], SubjectLevelModel_ = SubjectLevelBll.GetAllData()[0] });
             SequenceModel seq = SequenceBLL.GetAllSequence()[0];
             PrimaryTitleBLL.InsertData(new PrimaryTitelModel { PTitleDescribe = "备考策略", SequenceModel_ = seq });
-            HelpBLL.InsertData(new HelpModel { PriparyTitelModel_ = PrimaryTitleBLL.GetAllData()[0], HAssistantTitel = "复习计划", HContent = Enc("Plan your revision") });
+            HelpBLL.InsertData(new HelpModel { PrimaryTitelModel_ = PrimaryTitleBLL.GetAllData()[0], HAssistantTitel = "复习计划", HContent = Enc("Plan your revision") });
             foreach (string d in topics ? Sections : new string[0])
             {
                 int count = d == "词汇选项" ? 3 : d == "阅读理解" ? 2 : 1;
@@ -208,23 +208,23 @@ namespace FunctionEnglish.Tests
             Frm_Main exam = new Frm_Main();
             exam.Show();
             Get<RadioButton>(exam, "rdb_1_3_C").PerformClick();
-            Assert.Equal("C", ((WordOperationModel)Section("词汇选项")[2]).UserAnawer);
+            Assert.Equal("C", ((WordOperationModel)Section("词汇选项")[2]).UserAnswer);
 
             Get<Button>(exam, "btn_CompleteArticle").PerformClick();
             Get<RadioButton>(exam, "rdb_5_2_F").PerformClick();
-            Assert.Equal("F", ((TopicModel)Section("补全短文")[1]).UserAnawer);
+            Assert.Equal("F", ((TopicModel)Section("补全短文")[1]).UserAnswer);
 
             // Question 60 is the tenth of the cloze passage.
             List<TopicModel> cloze = (List<TopicModel>)Section("完形填空");
             cloze.AddRange(Enumerable.Range(3, 8).Select(q => new TopicModel { TopicContent = Enc("完形填空 1 question " + q), CorrectAnswer = "B", Analysis = Enc("x") }));
             Get<Button>(exam, "btn_FullWords").PerformClick();
             Get<RadioButton>(exam, "rdb_6_10_B").PerformClick();
-            Assert.Equal("B", cloze[9].UserAnawer);
+            Assert.Equal("B", cloze[9].UserAnswer);
 
             Get<Button>(exam, "btn_ReadUnderstand").PerformClick();
             Get<RadioButton>(exam, "rdb__4_2_1_D").PerformClick();
-            Assert.Equal("D", ((TopicModel)Section("阅读理解", 1)[0]).UserAnawer);
-            Assert.Null(((TopicModel)Section("阅读理解", 0)[0]).UserAnawer);
+            Assert.Equal("D", ((TopicModel)Section("阅读理解", 1)[0]).UserAnswer);
+            Assert.Null(((TopicModel)Section("阅读理解", 0)[0]).UserAnswer);
         }
 
         [Fact]
@@ -232,10 +232,10 @@ namespace FunctionEnglish.Tests
         {
             Seed();
             DrawPaper();
-            ((WordOperationModel)Section("词汇选项")[0]).UserAnawer = "A";
-            ((WordOperationModel)Section("词汇选项")[1]).UserAnawer = "B";
-            ((TopicModel)Section("阅读理解", 1)[1]).UserAnawer = "B";
-            ((TopicModel)Section("完形填空")[0]).UserAnawer = "";
+            ((WordOperationModel)Section("词汇选项")[0]).UserAnswer = "A";
+            ((WordOperationModel)Section("词汇选项")[1]).UserAnswer = "B";
+            ((TopicModel)Section("阅读理解", 1)[1]).UserAnswer = "B";
+            ((TopicModel)Section("完形填空")[0]).UserAnswer = "";
 
             Assert.Equal(12, Frm_Sore.CalculateScore(10));
             var counts = CommonResouse.AnswerAnalysises.Select(a => new { a.TTM.TopicTypeDescribe, a.CorrectTopicCount, a.WrongTopicCount, a.HasNoAnswerCount }).ToList();
@@ -249,8 +249,8 @@ namespace FunctionEnglish.Tests
         {
             Seed();
             DrawPaper();
-            ((TopicModel)Section("阅读判断")[1]).UserAnawer = "B";
-            ((TopicModel)Section("阅读判断")[0]).UserAnawer = "C";
+            ((TopicModel)Section("阅读判断")[1]).UserAnswer = "B";
+            ((TopicModel)Section("阅读判断")[0]).UserAnswer = "C";
             Frm_Sore score = new Frm_Sore();
             score.Show();
             Assert.Equal("您的总得分 : 1 分", Get<Label>(score, "lbl_TotalSore").Text);
@@ -262,7 +262,7 @@ namespace FunctionEnglish.Tests
 
             Dictionary<TopicTypeModel, Dictionary<string, IList>> paper = CommonResouse.AllTopics;
             Get<Button>(score, "btn_RepeatCurrentTopic").PerformClick();
-            Assert.Equal("", ((TopicModel)Section("阅读判断")[1]).UserAnawer);
+            Assert.Equal("", ((TopicModel)Section("阅读判断")[1]).UserAnswer);
             Assert.Same(paper, CommonResouse.AllTopics);
             Assert.NotNull(Visible("Frm_Main"));
             Assert.True(score.IsDisposed);
@@ -286,7 +286,7 @@ namespace FunctionEnglish.Tests
             DrawPaper();
             Dictionary<string, IList> judge = CommonResouse.AllTopics.First(k => k.Key.TopicTypeDescribe == "阅读判断").Value;
             judge.Add(Enc("阅读判断 passage 2"), Enumerable.Range(1, 3).Select(q => new TopicModel { TopicContent = Enc("阅读判断 2 question " + q), CorrectAnswer = "B", Analysis = Enc("阅读判断 2 analysis " + q) }).ToList());
-            ((TopicModel)Section("阅读判断", 1)[0]).UserAnawer = "B";
+            ((TopicModel)Section("阅读判断", 1)[0]).UserAnswer = "B";
             Frm_Sore score = new Frm_Sore();
             score.Show();
             ListView rows = Get<ListView>(score, "lv_ReadJudge");
