@@ -117,7 +117,7 @@ namespace FunctionEnglish.DALS
         public static string GetDataByRmContent(string rmContent)
         {
             string sql = "select rm_Content from WE_ReadMaterial where rm_Content like @rm_Content";
-            return Convert.ToString(AccessHelper.ExecuteScalar(AccessHelper.conString, CommandType.Text, sql, new OleDbParameter("@rm_Content", (object)rmContent ?? "")));
+            return Convert.ToString(AccessHelper.ExecuteScalar(AccessHelper.conString, CommandType.Text, sql, new OleDbParameter("@rm_Content", rmContent ?? "")));
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace FunctionEnglish.DALS
         /// <returns></returns>
         public static SequenceModel GetSequenceModelBySequenceDescribe(string sequenceDescribe)
         {
-            SequenceModel sequenceMode = null;
+            SequenceModel sequenceModel = null;
             string sql = "select    sequenceId,sequenceView,sequenceDescribe,subjectSortId,subjectLevelId from we_Sequence where sequenceDescribe = @sequenceDescribe";
             OleDbParameter param = new OleDbParameter("@sequenceDescribe", sequenceDescribe);
             try
@@ -59,16 +59,16 @@ namespace FunctionEnglish.DALS
                     // The model is created only when rows exist, so callers must check for null.
                     if (reader.HasRows)
                     {
-                        sequenceMode = new SequenceModel();
+                        sequenceModel = new SequenceModel();
                         while (reader.Read())
                         {
-                            sequenceMode.SequenceId = Convert.ToInt32(reader["SequenceId"]);
-                            sequenceMode.SequenceView = reader["SequenceView"].ToString();
-                            sequenceMode.SequenceDescribe = reader["SequenceDescribe"].ToString();
+                            sequenceModel.SequenceId = Convert.ToInt32(reader["SequenceId"]);
+                            sequenceModel.SequenceView = reader["SequenceView"].ToString();
+                            sequenceModel.SequenceDescribe = reader["SequenceDescribe"].ToString();
                             // Each row runs two more queries to fill the level and category
                             // models. Either model is null if its id has no matching row.
-                            sequenceMode.SubjectLevelModel_ = SubjectLevelDAL.GetLevelModelById(Convert.ToInt32(reader["subjectLevelId"]));
-                            sequenceMode.SubjectSortModel_ = SubjectSortDAL.GetSortModelById(Convert.ToInt32(reader["subjectSortId"]));
+                            sequenceModel.SubjectLevelModel_ = SubjectLevelDAL.GetLevelModelById(Convert.ToInt32(reader["subjectLevelId"]));
+                            sequenceModel.SubjectSortModel_ = SubjectSortDAL.GetSortModelById(Convert.ToInt32(reader["subjectSortId"]));
                         }
                     }
                 }
@@ -77,7 +77,7 @@ namespace FunctionEnglish.DALS
             {
                 throw;
             }
-            return sequenceMode;
+            return sequenceModel;
 
         }
 
@@ -88,7 +88,7 @@ namespace FunctionEnglish.DALS
         /// <returns></returns>
         public static SequenceModel GetSequenceModelBySequenceId(int sequenceId)
         {
-            SequenceModel sequenceMode = null;
+            SequenceModel sequenceModel = null;
             string sql = "select    sequenceId,sequenceView,sequenceDescribe,subjectSortId,subjectLevelId from we_Sequence where sequenceId = @sequenceId";
             OleDbParameter param = new OleDbParameter("@sequenceId", sequenceId);
             try
@@ -97,14 +97,14 @@ namespace FunctionEnglish.DALS
                 {
                     if (reader.HasRows)
                     {
-                        sequenceMode = new SequenceModel();
+                        sequenceModel = new SequenceModel();
                         while (reader.Read())
                         {
-                            sequenceMode.SequenceId = Convert.ToInt32(reader["SequenceId"]);
-                            sequenceMode.SequenceView = reader["SequenceView"].ToString();
-                            sequenceMode.SequenceDescribe = reader["SequenceDescribe"].ToString();
-                            sequenceMode.SubjectLevelModel_ = SubjectLevelDAL.GetLevelModelById(Convert.ToInt32(reader["subjectLevelId"]));
-                            sequenceMode.SubjectSortModel_ = SubjectSortDAL.GetSortModelById(Convert.ToInt32(reader["subjectSortId"]));
+                            sequenceModel.SequenceId = Convert.ToInt32(reader["SequenceId"]);
+                            sequenceModel.SequenceView = reader["SequenceView"].ToString();
+                            sequenceModel.SequenceDescribe = reader["SequenceDescribe"].ToString();
+                            sequenceModel.SubjectLevelModel_ = SubjectLevelDAL.GetLevelModelById(Convert.ToInt32(reader["subjectLevelId"]));
+                            sequenceModel.SubjectSortModel_ = SubjectSortDAL.GetSortModelById(Convert.ToInt32(reader["subjectSortId"]));
                         }
                     }
                 }
@@ -113,7 +113,7 @@ namespace FunctionEnglish.DALS
             {
                 throw;
             }
-            return sequenceMode;
+            return sequenceModel;
 
         }
         /// <summary>
@@ -123,7 +123,7 @@ namespace FunctionEnglish.DALS
         public static List<SequenceModel> GetAllSequence()
         {
             List<SequenceModel> list = null;
-            SequenceModel sequenceMode = null;
+            SequenceModel sequenceModel = null;
             string sql = "select    sequenceId,sequenceView,sequenceDescribe,subjectSortId,subjectLevelId from we_Sequence ";
             try
             {
@@ -134,13 +134,13 @@ namespace FunctionEnglish.DALS
                         list = new List<SequenceModel>();
                         while (reader.Read())
                         {
-                            sequenceMode = new SequenceModel();
-                            sequenceMode.SequenceId = Convert.ToInt32(reader["SequenceId"]);
-                            sequenceMode.SequenceView = reader["SequenceView"].ToString();
-                            sequenceMode.SequenceDescribe = reader["SequenceDescribe"].ToString();
-                            sequenceMode.SubjectLevelModel_ = SubjectLevelDAL.GetLevelModelById(Convert.ToInt32(reader["subjectLevelId"]));
-                            sequenceMode.SubjectSortModel_ = SubjectSortDAL.GetSortModelById(Convert.ToInt32(reader["subjectSortId"]));
-                            list.Add(sequenceMode);
+                            sequenceModel = new SequenceModel();
+                            sequenceModel.SequenceId = Convert.ToInt32(reader["SequenceId"]);
+                            sequenceModel.SequenceView = reader["SequenceView"].ToString();
+                            sequenceModel.SequenceDescribe = reader["SequenceDescribe"].ToString();
+                            sequenceModel.SubjectLevelModel_ = SubjectLevelDAL.GetLevelModelById(Convert.ToInt32(reader["subjectLevelId"]));
+                            sequenceModel.SubjectSortModel_ = SubjectSortDAL.GetSortModelById(Convert.ToInt32(reader["subjectSortId"]));
+                            list.Add(sequenceModel);
                         }
                     }
                 }

@@ -129,8 +129,7 @@ namespace FunctionEnglish.DALS
         }
 
         /// <summary>
-        /// Deletes by primary key and returns the row count. The ExecuteNonQuery result is already
-        /// an int, so the conversion does not change it.
+        /// Deletes by primary key and returns the row count.
         /// </summary>
         public static int DeleteData(int sortID)
         {
@@ -140,7 +139,7 @@ namespace FunctionEnglish.DALS
             OleDbParameter param = new OleDbParameter("@subjectSortId", sortID);
             try
             {
-                result =Convert.ToInt32( AccessHelper.ExecuteNonQuery(Conn, CommandType.Text, sql, param));
+                result = AccessHelper.ExecuteNonQuery(Conn, CommandType.Text, sql, param);
             }
             catch
             {
@@ -165,7 +164,7 @@ namespace FunctionEnglish.DALS
             };
             try
             {
-                result = Convert.ToInt32(AccessHelper.ExecuteNonQuery(Conn, CommandType.Text, sql, param));
+                result = AccessHelper.ExecuteNonQuery(Conn, CommandType.Text, sql, param);
             }
             catch
             {

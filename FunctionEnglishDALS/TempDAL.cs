@@ -59,7 +59,7 @@ namespace FunctionEnglish.DALS
             string sql = "delete from we_Temp";
             try
             {
-                result = Convert.ToInt32(AccessHelper.ExecuteNonQuery(AccessHelper.conString, CommandType.Text, sql));
+                result = AccessHelper.ExecuteNonQuery(AccessHelper.conString, CommandType.Text, sql);
             }
             catch (Exception)
             {

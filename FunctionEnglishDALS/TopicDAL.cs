@@ -184,7 +184,7 @@ namespace FunctionEnglish.DALS
         /// </summary>
         public static List<TopicModel> GetTopicModelByRMID(int rmId)
         {
-            List<TopicModel> tploList = null;
+            List<TopicModel> topicList = null;
             string Conn = AccessHelper.conString;
             string sql = "select    topicId,topicContent,correctAnswer,analysis from WE_Topics where rm_Id = @rmId";
             OleDbParameter param = new OleDbParameter("rmId", rmId);
@@ -194,7 +194,7 @@ namespace FunctionEnglish.DALS
                 {
                     if (reader.HasRows)
                     {
-                        tploList = new List<TopicModel>();
+                        topicList = new List<TopicModel>();
                         while (reader.Read())
                         {
                             TopicModel tModel = new TopicModel();
@@ -202,7 +202,7 @@ namespace FunctionEnglish.DALS
                             tModel.TopicContent = reader["TopicContent"].ToString();
                             tModel.CorrectAnswer = reader["CorrectAnswer"].ToString();
                             tModel.Analysis = reader["Analysis"].ToString();
-                            tploList.Add(tModel);
+                            topicList.Add(tModel);
                         }
                     }
                 }
@@ -211,7 +211,7 @@ namespace FunctionEnglish.DALS
             {
                 throw;
             }
-            return tploList;
+            return topicList;
         }
     }
 }

@@ -153,7 +153,7 @@ namespace FunctionEnglish.DALS
             string sqlString = @"select wo_Content from we_WordOperation where wo_Content like @wo_Content";
             // A null woContent becomes "", so the query looks for empty content instead of failing
             // on a null parameter value.
-            OleDbParameter para = new OleDbParameter("@wo_Content", (object)woContent ?? "");
+            OleDbParameter para = new OleDbParameter("@wo_Content", woContent ?? "");
 
             try
             {
