@@ -109,7 +109,7 @@ namespace FunctionEnglish
                 try
                 {
                     HelpModel helpModel = HelpBLL.GetDataByHAssistantTitel(selected.HAssistantTitel);
-                    Frm_Main.ChackStrOrRtf(rtb_Content, MSDNRijndaelManaged.DecryptStringFromString(helpModel.HContent, key, iv));
+                    Frm_Main.CheckStrOrRtf(rtb_Content, MSDNRijndaelManaged.DecryptStringFromString(helpModel.HContent, key, iv));
                 }
                 catch (Exception ex)
                 {

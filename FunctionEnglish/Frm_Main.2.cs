@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using FunctionEnglish.Models;
 using FunctionEnglish.Common;
 using System.Text;
+using Common.Tools.Encryption;
 
 namespace FunctionEnglish
 {
@@ -160,7 +161,6 @@ namespace FunctionEnglish
         /// <param name="sender">按钮对象</param>
         private void ChangeButtonColor(object sender)
         {
-            // Every item in TopicTypes must be a Button, or the foreach cast throws.
             Button btnSender = sender as Button;
 
             //遍历所有按钮，找出被操作的按钮的上一个按钮
@@ -189,7 +189,7 @@ namespace FunctionEnglish
         /// </summary>
         /// <param name="rtb">当前rtb</param>
         /// <param name="strRmContent">检测的内容</param>
-        internal static void ChackStrOrRtf(RichTextBox rtb, string strRmContent)
+        internal static void CheckStrOrRtf(RichTextBox rtb, string strRmContent)
         {
             // Content containing both "tf1" and "par" is treated as RTF. Setting Rtf to text that
             // is not valid RTF throws ArgumentException.
@@ -236,68 +236,68 @@ namespace FunctionEnglish
                         // The passage key is stored encrypted and is decrypted with the form's key
                         // and iv. richTextBox1 acts as a converter: loading RTF and then reading
                         // Text gives the plain text that goes into sb.
-                        ChackStrOrRtf(richTextBox1, global::Common.Tools.Encryption.MSDNRijndaelManaged.DecryptStringFromString(currentRM, key, iv));
+                        CheckStrOrRtf(richTextBox1, MSDNRijndaelManaged.DecryptStringFromString(currentRM, key, iv));
                         sb.Append(richTextBox1.Text);
                         sb.Append("\n\n");
                         #endregion
 
-                        int a = 0;
+                        int questionIndex = 0;
                         #region 题目模型
                         // Every list under this type must be a List<TopicModel>. Otherwise "as"
                         // yields null and list.Count throws.
                         List<TopicModel> list = model.Value as List<TopicModel>;
                         for (int j = 0; j < list.Count; j++)
                         {
-                            a = j;
+                            questionIndex = j;
                             //生成。rtf显示
-                            ChackStrOrRtf(richTextBox1, global::Common.Tools.Encryption.MSDNRijndaelManaged.DecryptStringFromString(list[j].TopicContent, key, iv));
+                            CheckStrOrRtf(richTextBox1, MSDNRijndaelManaged.DecryptStringFromString(list[j].TopicContent, key, iv));
                             switch (ttm.Key.TopicTypeDescribe)
                             {
                                 case "阅读判断":
-                                    a += 15;
+                                    questionIndex += 15;
                                     break;
                                 case "概括大意与完成句子":
-                                    a += 22;
+                                    questionIndex += 22;
                                     break;
                                 // 阅读理解 spans three passages. ydlj is local, so it restarts at 0 on
                                 // every click, and it moves on only after a passage's fifth
                                 // question (j = 4). That gives numbers 31–35, 36–40 and then 41
                                 // onward.
                                 case "阅读理解":
-                                    // Displayed numbers are exam section numbers, shown as a + 1,
+                                    // Displayed numbers are exam section numbers, shown as questionIndex + 1,
                                     // so 阅读判断 starts at 16, 概括大意与完成句子 at 23, 补全短文 at 46 and 完形填空
                                     // at 51.
                                     switch (ydlj)
                                     {
                                         case 0:
-                                            a += 30;
-                                            // For example, j = 4 gives a = 34, shown as 35; later
+                                            questionIndex += 30;
+                                            // For example, j = 4 gives questionIndex = 34, shown as 35; later
                                             // questions of the same passage use the next offset.
-                                            if (a >= 34)
+                                            if (questionIndex >= 34)
                                             {
                                                 ydlj = 1;
                                             }
                                             break;
                                         case 1:
-                                            a += 35;
-                                            if (a >= 39)
+                                            questionIndex += 35;
+                                            if (questionIndex >= 39)
                                             {
                                                 ydlj = 2;
                                             }
                                             break;
                                         case 2:
-                                            a += 40;
+                                            questionIndex += 40;
                                             break;
                                     }
                                     break;
                                 case "补全短文":
-                                    a += 45;
+                                    questionIndex += 45;
                                     break;
                                 case "完形填空":
-                                    a += 50;
+                                    questionIndex += 50;
                                     break;
                             }
-                            sb.Append((a + 1).ToString());
+                            sb.Append((questionIndex + 1).ToString());
                             sb.Append("、");
                             sb.Append(richTextBox1.Text);
                             sb.Append("\n\n");
@@ -326,16 +326,16 @@ namespace FunctionEnglish
             int controlIndex = Convert.ToInt32(rbtnName.Substring(rbtnName.LastIndexOf("_") + 1)) - 1;
 
             //buttonT的Text内容
-            string answerTeString = thisName.Substring(thisName.LastIndexOf("_") + 1, 1);
+            string answer = thisName.Substring(thisName.LastIndexOf("_") + 1, 1);
 
             //判断是否有material
             if (currentTTM.IsHasMaterial == 0)
             {
-                (((List<TopicModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex] as TopicModel).UserAnswer = answerTeString;
+                ((List<TopicModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex].UserAnswer = answer;
             }
             else//有material
             {
-                ((List<WordOperationModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex].UserAnswer = answerTeString;
+                ((List<WordOperationModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex].UserAnswer = answer;
             }
 
         }
@@ -346,11 +346,11 @@ namespace FunctionEnglish
             string thisName = rbtn.Name;//通过名称截取行列，存储用户所选答案
             string rbtnName = thisName.Substring(0, thisName.LastIndexOf("_"));
             //材料选择
-            int rms = Convert.ToInt32(rbtnName.Substring(rbtnName.LastIndexOf("_") - 1, 1));
+            int passageNumber = Convert.ToInt32(rbtnName.Substring(rbtnName.LastIndexOf("_") - 1, 1));
             //对应的材料：—————————————也就是说，当这里发生变化，材料会改变，然后题型也会改变
-            switch (rms)
+            switch (passageNumber)
             {
-                //当没有题材是，rms为0
+                //当没有题材是，passageNumber为0
                 case 1:
                     currentRM = this.rms[0];
                     break;
@@ -363,16 +363,16 @@ namespace FunctionEnglish
             }
             //从console_1_2_1提取需要的参数1——2
             int controlIndex = Convert.ToInt32(rbtnName.Substring(rbtnName.LastIndexOf("_") + 1)) - 1;
-            string anaWer = thisName.Substring(thisName.LastIndexOf("_") + 1, 1);
+            string answer = thisName.Substring(thisName.LastIndexOf("_") + 1, 1);
 
             //判断是否有material
             if (currentTTM.IsHasMaterial == 0)
             {
-                (((List<TopicModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex] as TopicModel).UserAnswer = anaWer;
+                ((List<TopicModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex].UserAnswer = answer;
             }
             else//有material
             {
-                ((List<WordOperationModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex].UserAnswer = anaWer;
+                ((List<WordOperationModel>)CommonResouse.AllTopics[currentTTM][currentRM])[controlIndex].UserAnswer = answer;
             }
         }
 
@@ -383,7 +383,7 @@ namespace FunctionEnglish
             // modelForOperation[2]. The decrypted WOContent must be valid RTF, or setting Rtf
             // throws.
             int modelIndex = Convert.ToInt32(gtb.Name.Substring(gtb.Name.IndexOf("x") + 1)) - 1;
-            rtb_TopicContents.Rtf = global::Common.Tools.Encryption.MSDNRijndaelManaged.DecryptStringFromString(modelForOperation[modelIndex].WOContent, key,iv);
+            rtb_TopicContents.Rtf = MSDNRijndaelManaged.DecryptStringFromString(modelForOperation[modelIndex].WOContent, key,iv);
         }
 
         /// <summary>

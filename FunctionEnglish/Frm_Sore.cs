@@ -36,7 +36,7 @@ namespace FunctionEnglish
                     c = temp as MdiClient;
                 }
             }
-            FrmMove p = new FrmMove(this, c);
+            new FrmMove(this, c);
         }
 
         private void btn_Exit_Click(object sender, EventArgs e)
@@ -48,14 +48,13 @@ namespace FunctionEnglish
         {
             #region 加载题目
             
-            int totalSore = 0;
             // Runs before the lists are filled, because it also resets and refills
             // CommonResouse.AnswerAnalysises.
-            totalSore = CalculateScore(totalSore);
+            int totalScore = CalculateScore(0);
 
-            lbl_TotalSore.Text = "您的总得分 : " + totalSore + " 分";
+            lbl_TotalSore.Text = "您的总得分 : " + totalScore + " 分";
 
-            int truething = 1;
+            int passageNumber = 1;
             foreach(KeyValuePair<TopicTypeModel,Dictionary<string,IList>> item in CommonResouse.AllTopics)
             {
                 foreach (KeyValuePair<string, IList> topics in item.Value)
@@ -114,7 +113,7 @@ namespace FunctionEnglish
                                 // number. For example, "2_3" is the third question of the second
                                 // passage. The selection handler parses this label back into
                                 // indexes.
-                                string textID = truething + "_" + (i + 1);
+                                string textID = passageNumber + "_" + (i + 1);
                                 ListViewItem listViewItem = new ListViewItem(textID);
                                 lv_ReadUnderstand.Items.Add(listViewItem);
                                 listViewItem.SubItems.Add(listReadUnderStand[i].CorrectAnswer);
@@ -142,7 +141,7 @@ namespace FunctionEnglish
                             }
                             // Advances once per passage, and only for this type, so passage
                             // numbers keep counting across every entry of the reading type.
-                            truething++;
+                            passageNumber++;
                             break;
                         case "补全短文":
                             ShowSummary(item, topics, lv_CompleteArticle);
@@ -300,7 +299,7 @@ namespace FunctionEnglish
             {
                 // The row text is the 1-based number written at load, so subtracting 1 gives the
                 // list index.
-                int ListRowID = Convert.ToInt32(lv_WordOperation.SelectedItems[0].Text) - 1;
+                int rowIndex = Convert.ToInt32(lv_WordOperation.SelectedItems[0].Text) - 1;
                 
                 rtb_Article.Text = "词汇选项类题目没有材料，请直接看下方的解析。";
 
@@ -312,8 +311,8 @@ namespace FunctionEnglish
                         {
                             List<WordOperationModel> wordOps = topics.Value as List<WordOperationModel>;
                             //材料中如果有回车符，必须处理一下，处理的方式如下；
-                            CheckStrOrRtf(rtb_TopicContent, MSDNRijndaelManaged.DecryptStringFromString(wordOps[ListRowID].WOContent, key, iv));
-                            CheckStrOrRtf(rtb_Analysis, MSDNRijndaelManaged.DecryptStringFromString(wordOps[ListRowID].WOAnalysis, key, iv));
+                            CheckStrOrRtf(rtb_TopicContent, MSDNRijndaelManaged.DecryptStringFromString(wordOps[rowIndex].WOContent, key, iv));
+                            CheckStrOrRtf(rtb_Analysis, MSDNRijndaelManaged.DecryptStringFromString(wordOps[rowIndex].WOAnalysis, key, iv));
                         }
                     }
                 }
@@ -332,29 +331,29 @@ namespace FunctionEnglish
                 string textRow = lv_ReadUnderstand.SelectedItems[0].Text;
 
                 // Row text has the form "passage_question" and both parts are 1-based. For
-                // example, "2_3" gives firstN = 2 and lastN = 2: the second passage key and the
-                // question at index 2 of its list.
-                int firstN = Convert.ToInt32(textRow.Substring(0, textRow.IndexOf("_")));
-                int lastN = Convert.ToInt32(textRow.Substring(textRow.IndexOf("_") + 1)) - 1;
+                // example, "2_3" gives passageNumber = 2 and questionIndex = 2: the second passage key
+                // and the question at index 2 of its list.
+                int passageNumber = Convert.ToInt32(textRow.Substring(0, textRow.IndexOf("_")));
+                int questionIndex = Convert.ToInt32(textRow.Substring(textRow.IndexOf("_") + 1)) - 1;
 
                 foreach (KeyValuePair<TopicTypeModel, Dictionary<string, IList>> item in CommonResouse.AllTopics)
                 {
                     if (item.Key.TopicTypeDescribe == "阅读理解")
                     {
-                        List<string> matertials = new List<string>();
+                        List<string> materials = new List<string>();
                         foreach (KeyValuePair<string, IList> topics in item.Value)
                         {
-                            matertials.Add(topics.Key);
+                            materials.Add(topics.Key);
                         }
 
-                        foreach (KeyValuePair<string, IList> readJudge in item.Value)
+                        foreach (KeyValuePair<string, IList> passage in item.Value)
                         {
                             //材料中如果有回车符，必须处理一下，处理的方式如下；
-                            CheckStrOrRtf(rtb_Article, MSDNRijndaelManaged.DecryptStringFromString(matertials[firstN - 1], key, iv));
+                            CheckStrOrRtf(rtb_Article, MSDNRijndaelManaged.DecryptStringFromString(materials[passageNumber - 1], key, iv));
 
-                            List<TopicModel> topics = CommonResouse.AllTopics[item.Key][matertials[firstN - 1]] as List<TopicModel>;
-                            CheckStrOrRtf(rtb_TopicContent, MSDNRijndaelManaged.DecryptStringFromString(topics[lastN].TopicContent, key, iv));
-                            CheckStrOrRtf(rtb_Analysis, MSDNRijndaelManaged.DecryptStringFromString(topics[lastN].Analysis, key, iv));
+                            List<TopicModel> topics = CommonResouse.AllTopics[item.Key][materials[passageNumber - 1]] as List<TopicModel>;
+                            CheckStrOrRtf(rtb_TopicContent, MSDNRijndaelManaged.DecryptStringFromString(topics[questionIndex].TopicContent, key, iv));
+                            CheckStrOrRtf(rtb_Analysis, MSDNRijndaelManaged.DecryptStringFromString(topics[questionIndex].Analysis, key, iv));
                         }
                     }
                 }
@@ -384,28 +383,28 @@ namespace FunctionEnglish
         {
             if (lv.SelectedItems.Count > 0)
             {
-                int ListRowID = Convert.ToInt32(lv.SelectedItems[0].Text) - 1;
+                int rowIndex = Convert.ToInt32(lv.SelectedItems[0].Text) - 1;
 
                 foreach (KeyValuePair<TopicTypeModel, Dictionary<string, IList>> item in CommonResouse.AllTopics)
                 {
                     if (item.Key.TopicTypeDescribe == topicType)
                     {
-                        foreach (KeyValuePair<string, IList> readUnderStand in item.Value)
+                        foreach (KeyValuePair<string, IList> passage in item.Value)
                         {
-                            List<TopicModel> tops = readUnderStand.Value as List<TopicModel>;
+                            List<TopicModel> tops = passage.Value as List<TopicModel>;
                             // Rows are numbered on across the passages, so a row past this
                             // passage's questions belongs to a later passage.
-                            if (ListRowID >= tops.Count)
+                            if (rowIndex >= tops.Count)
                             {
-                                ListRowID -= tops.Count;
+                                rowIndex -= tops.Count;
                                 continue;
                             }
 
                             //材料中如果有回车符，必须处理一下，处理的方式如下；
-                            CheckStrOrRtf(rtb_Article, MSDNRijndaelManaged.DecryptStringFromString(readUnderStand.Key, key, iv));
+                            CheckStrOrRtf(rtb_Article, MSDNRijndaelManaged.DecryptStringFromString(passage.Key, key, iv));
 
-                            CheckStrOrRtf(rtb_TopicContent, MSDNRijndaelManaged.DecryptStringFromString(tops[ListRowID].TopicContent, key, iv));
-                            CheckStrOrRtf(rtb_Analysis, MSDNRijndaelManaged.DecryptStringFromString(tops[ListRowID].Analysis, key, iv));
+                            CheckStrOrRtf(rtb_TopicContent, MSDNRijndaelManaged.DecryptStringFromString(tops[rowIndex].TopicContent, key, iv));
+                            CheckStrOrRtf(rtb_Analysis, MSDNRijndaelManaged.DecryptStringFromString(tops[rowIndex].Analysis, key, iv));
                             break;
                         }
                     }
@@ -419,7 +418,7 @@ namespace FunctionEnglish
             // Content is treated as RTF only when it contains both "tf1" and "par". Loading it
             // through Rtf keeps its formatting and line breaks. Anything else is shown as plain
             // text.
-            if (strRmContent.IndexOf(@"tf1") >= 0 && strRmContent.IndexOf("par") >= 0)
+            if (strRmContent.IndexOf("tf1") >= 0 && strRmContent.IndexOf("par") >= 0)
             {
                 rtb.Rtf = strRmContent;
             }

@@ -2,6 +2,8 @@ using System.Windows.Forms;
 using FunctionEnglish.Models;
 using System.Collections.Generic;
 using System.Collections;
+using Common.Tools.Encryption;
+using Common.Tools.Serialise;
 
 namespace FunctionEnglish.Common
 {
@@ -10,8 +12,8 @@ namespace FunctionEnglish.Common
     /// </summary>
     public class CommonTools
     {
-        private byte[] key = (byte[])global::Common.Tools.Serialise.SerialiseTool.DeSerialise(CommonResouse.KeyPath);
-        private byte[] iv = (byte[])global::Common.Tools.Serialise.SerialiseTool.DeSerialise(CommonResouse.IVPath);
+        private byte[] key = (byte[])SerialiseTool.DeSerialise(CommonResouse.KeyPath);
+        private byte[] iv = (byte[])SerialiseTool.DeSerialise(CommonResouse.IVPath);
         public static void ShowMBOXEXIT()
         {
             DialogResult result = MessageBox.Show("  确认退出吗？", "RENRALIA 提示您", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -27,17 +29,17 @@ namespace FunctionEnglish.Common
         public static bool CheckEndAnswer()
         {
             bool result = false;
-            System.Text.StringBuilder strunFinish = new System.Text.StringBuilder();
+            System.Text.StringBuilder unansweredSummary = new System.Text.StringBuilder();
             // Only types with unanswered questions are listed. If every question is answered, the
             // dialog shows just the question.
             foreach (TempModel.AnswerAnalysis item in CommonResouse.AnswerAnalysises)
             {
                 if (item.HasNoAnswerCount > 0)
                 {
-                    strunFinish.Append("未答题: " + item.TTM.TopicTypeDescribe + "  " + item.HasNoAnswerCount + " 道题目\n");
+                    unansweredSummary.Append("未答题: " + item.TTM.TopicTypeDescribe + "  " + item.HasNoAnswerCount + " 道题目\n");
                 }
             }
-            DialogResult resultAns = MessageBox.Show("确认交卷吗？ \n\n" + strunFinish.ToString(), "RENRALIA 提示您", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult resultAns = MessageBox.Show("确认交卷吗？ \n\n" + unansweredSummary.ToString(), "RENRALIA 提示您", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (resultAns == DialogResult.Yes)
             {
                 result = true;
@@ -129,7 +131,7 @@ namespace FunctionEnglish.Common
                         // Each new instance deserialises the key and IV again through the field
                         // initialisers.
                         CommonTools commonTools = new CommonTools();
-                        dicTopics.Add(global::Common.Tools.Encryption.MSDNRijndaelManaged.EncryptStringToString(strNoMaterial, commonTools.key, commonTools.iv), wordOperationModels);
+                        dicTopics.Add(MSDNRijndaelManaged.EncryptStringToString(strNoMaterial, commonTools.key, commonTools.iv), wordOperationModels);
                     }
                     else if (tm.IsHasMaterial==0)
                     {
