@@ -270,17 +270,17 @@ namespace FunctionEnglish.Admin
         /// <returns>检测结果</returns>
         private bool CheckNotNull()
         {
-            bool flag = true;
+            bool allFilled = true;
             // Checks Text rather than Rtf, since Rtf holds header markup even for an empty box. A
             // primary title must be chosen from the list.
             if (string.IsNullOrEmpty(txt_HAssistantTitel.Text.Trim())
                 || string.IsNullOrEmpty(rtb_Content.Text)
                 || cbo_PriparyTitle.SelectedValue == null)
             {
-                flag = false;
+                allFilled = false;
                 CommonTools.ShowMessage("有未填项！");
             }
-            return flag;
+            return allFilled;
         }
         /// <summary>
         /// 科目类别下拉框value改变后执行
@@ -289,7 +289,6 @@ namespace FunctionEnglish.Admin
         /// <param name="e">事件对象</param>
         private void cbo_SubjectSort_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int result = cbo_SubjectSort.SelectedIndex;
             //窗口加载时不执行值改变后的方法
             if (!isFirstLoad)
             {
@@ -303,7 +302,6 @@ namespace FunctionEnglish.Admin
         /// <param name="e">事件对象</param>
         private void cbo_SubjectLevel_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int result = cbo_SubjectLevel.SelectedIndex;
             //窗口加载时不执行值改变后的方法
             if (!isFirstLoad)
             {

@@ -63,23 +63,23 @@ namespace FunctionEnglish.Admin
                 this.cbo_SubjectSort.SelectedValue = rmm.TopicTypeModel_.SequenceModel_.SubjectSortModel_.SubjectSortId;
                 this.cbo_SubjectLevel.SelectedValue = rmm.TopicTypeModel_.SequenceModel_.SubjectLevelModel_.SubjectLevelId;
                 this.cbo_TopicType.SelectedValue = rmm.TopicTypeModel_.TopicTypeId;
-                string str = null;//解密材料
+                string material = null;//解密材料
                 try
                 {
-                    str = MSDNRijndaelManaged.DecryptStringFromString(rmm.RMContent, key, iv);
+                    material = MSDNRijndaelManaged.DecryptStringFromString(rmm.RMContent, key, iv);
                     // Stored from rtb_RM.Rtf, so it is shown as RTF when both markers appear.
-                    if (str.IndexOf("tf1") >= 0 && str.IndexOf("par") >= 0)
+                    if (material.IndexOf("tf1") >= 0 && material.IndexOf("par") >= 0)
                     {
-                        this.rtb_RM.Rtf = str;
+                        this.rtb_RM.Rtf = material;
                     }
                     else
                     {
-                        this.rtb_RM.Text = str;
+                        this.rtb_RM.Text = material;
                     }
                 }
                 catch (Exception ex)
                 {
-                    rtb_RM.Text = str;
+                    rtb_RM.Text = material;
                     CreateErrorLog.CreateLog("编辑材料：加载 解密材料", ex.Message);
                 }
             }
@@ -153,7 +153,7 @@ namespace FunctionEnglish.Admin
         //封装材料
         private bool CollectData()
         {
-            bool flag = true;
+            bool canSave = true;
             if (editType == "U")
             {
                 rmm.RMID = Convert.ToInt32(this.txt_Id.Text);
@@ -177,9 +177,9 @@ namespace FunctionEnglish.Admin
             if (editType == "A" && !string.IsNullOrEmpty(ReadMaterialBLL.GetDataByRmContent(rmm.RMContent)))
             {
                 CommonTools.ShowMessage("该材料已经录入！");
-                flag = false;
+                canSave = false;
             }
-            return flag;
+            return canSave;
         }
 
         //添加

@@ -336,18 +336,18 @@ namespace FunctionEnglish.Admin
             if (dgv_RMlist.CurrentRow != null && dgv_RMlist.CurrentRow.Cells[0].Value != null)
             {
                 int rmId = (int)dgv_RMlist.CurrentRow.Cells[0].Value;
-                int TopicCount = TopicBLL.GetTopicCountByRMID(rmId);
+                int topicCount = TopicBLL.GetTopicCountByRMID(rmId);
                 bool isHaveSub = true;
-                int ts;
+                int deletedTopicCount;
 
                 // Questions are deleted before the material. If no question rows are removed, the
                 // material is kept and nothing is reported.
-                if (TopicCount > 0)
+                if (topicCount > 0)
                 {
                     if (CommonTools.ShowMBOXDeleteWithData())
                     {
-                        ts = TopicBLL.DeleteDataByRmId(rmId);
-                        if (ts <= 0)
+                        deletedTopicCount = TopicBLL.DeleteDataByRmId(rmId);
+                        if (deletedTopicCount <= 0)
                         {
                             isHaveSub = false;
                         }

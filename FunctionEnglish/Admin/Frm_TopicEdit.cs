@@ -8,6 +8,7 @@ using FunctionEnglish.Common;
 using FunctionEnglish.Models;
 using Common.Tools.ErrorLog;
 using Common.Tools.Encryption;
+using Common.Tools.Serialise;
 
 namespace FunctionEnglish.Admin
 {
@@ -30,8 +31,8 @@ namespace FunctionEnglish.Admin
         /// The same key and IV are used for every encrypt and decrypt on this form. They must match
         /// the ones the stored data was encrypted with.
         /// </summary>
-        byte[] key = global::Common.Tools.Serialise.SerialiseTool.DeSerialise(CommonResouse.KeyPath) as byte[];
-        byte[] iv = global::Common.Tools.Serialise.SerialiseTool.DeSerialise(CommonResouse.IVPath) as byte[];
+        byte[] key = SerialiseTool.DeSerialise(CommonResouse.KeyPath) as byte[];
+        byte[] iv = SerialiseTool.DeSerialise(CommonResouse.IVPath) as byte[];
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label label1;
@@ -82,27 +83,27 @@ namespace FunctionEnglish.Admin
         {
             if (rmm != null)
             {
-                string str = null;
+                string material = null;
                 try
                 {
-                    str = MSDNRijndaelManaged.DecryptStringFromString(rmm.RMContent, key, iv);
+                    material = MSDNRijndaelManaged.DecryptStringFromString(rmm.RMContent, key, iv);
                     // Text is treated as RTF only if it contains both "tf1" and "par". Assigning
                     // plain text to Rtf throws, so anything else goes to Text.
-                    if (str.IndexOf("tf1") >= 0 && str.IndexOf("par") >= 0)
+                    if (material.IndexOf("tf1") >= 0 && material.IndexOf("par") >= 0)
                     {
-                        rtb_RM.Rtf = str;
+                        rtb_RM.Rtf = material;
                     }
                     else
                     {
-                        rtb_RM.Text = str;
+                        rtb_RM.Text = material;
                     }
 
                 }
                 catch (Exception ex)
                 {
-                    // str is still null if decryption threw. If decryption worked but the Rtf
+                    // material is still null if decryption threw. If decryption worked but the Rtf
                     // assignment threw, the decrypted markup is shown as plain text.
-                    rtb_RM.Text = str;
+                    rtb_RM.Text = material;
                     CreateErrorLog.CreateLog("有材料题目编辑页面：加载 解密材料", ex.Message);
                 }
             }
@@ -159,16 +160,16 @@ namespace FunctionEnglish.Admin
         /// <returns></returns>
         private bool CheckNull()
         {
-            bool isTrue = true;
+            bool allFilled = true;
             // The passage box is required too. A passage that failed to decrypt and left the box
             // empty blocks saving.
             if (string.IsNullOrEmpty(rtb_RM.Text) || string.IsNullOrEmpty(rtb_Topic.Text) || string.IsNullOrEmpty(txt_Answer.Text) || string.IsNullOrEmpty(rtb_Analysis.Text))
             {
                 CommonTools.ShowMessage("有未填项！");
-                isTrue = false;
+                allFilled = false;
             }
 
-            return isTrue;
+            return allFilled;
         }
         /// <summary>
         /// 收集数据,并将需要加密的数据进行加密
@@ -198,18 +199,18 @@ namespace FunctionEnglish.Admin
         /// </summary>
         private void Update_()
         {
-            int ins = 0;
+            int rowCount = 0;
             try
             {
-                ins = TopicBLL.UpdateData(tm);
+                rowCount = TopicBLL.UpdateData(tm);
             }
             catch (Exception ex)
             {
                 CreateErrorLog.CreateLog("编辑题目：修改方法",ex.Message);
             }
-            // ins stays 0 when UpdateData throws, so an exception also ends in the failure
+            // rowCount stays 0 when UpdateData throws, so an exception also ends in the failure
             // message.
-            if (ins > 0)
+            if (rowCount > 0)
             {
                 panel1.Visible = true;
                 label4.Visible = false;
@@ -228,16 +229,16 @@ namespace FunctionEnglish.Admin
         /// </summary>
         private void Add_()
         {
-            int ins = 0;
+            int rowCount = 0;
             try
             {
-                ins = TopicBLL.InsertData(tm);
+                rowCount = TopicBLL.InsertData(tm);
             }
             catch (Exception ex)
             {
                 CreateErrorLog.CreateLog("编辑题目：添加方法",ex.Message);
             }
-            if (ins > 0)
+            if (rowCount > 0)
             {
                 // In add mode the opener must be a Frm_ReadMaterialManage, whose list is refreshed
                 // after each insert.
@@ -316,44 +317,44 @@ namespace FunctionEnglish.Admin
                 label5.Visible = true;
                 btn_Submit.Visible = true;
                 txt_Id.Text = tm_.TopicId.ToString();
-                string str = null;
+                string topic = null;
                 try
                 {
-                    str = MSDNRijndaelManaged.DecryptStringFromString(tm_.TopicContent, key, iv);
-                    if (str.IndexOf("tf1") >= 0 && str.IndexOf("par") >= 0)
+                    topic = MSDNRijndaelManaged.DecryptStringFromString(tm_.TopicContent, key, iv);
+                    if (topic.IndexOf("tf1") >= 0 && topic.IndexOf("par") >= 0)
                     {
-                        rtb_Topic.Rtf = str;
+                        rtb_Topic.Rtf = topic;
                     }
                     else
                     {
-                        rtb_Topic.Text = str;
+                        rtb_Topic.Text = topic;
                     }
 
                 }
                 catch (Exception ex)
                 {
-                    rtb_Topic.Text = str;
+                    rtb_Topic.Text = topic;
                     CreateErrorLog.CreateLog("有材料题目编辑页面：解密题目", ex.Message);
                 }
                 // The answer is stored and shown unencrypted.
                 txt_Answer.Text = tm_.CorrectAnswer;
-                string str_ = null;
+                string analysis = null;
                 try
                 {
-                    str_ = MSDNRijndaelManaged.DecryptStringFromString(tm_.Analysis, key, iv);
-                    if (str_.IndexOf("tf1") >= 0 && str_.IndexOf("par") >= 0)
+                    analysis = MSDNRijndaelManaged.DecryptStringFromString(tm_.Analysis, key, iv);
+                    if (analysis.IndexOf("tf1") >= 0 && analysis.IndexOf("par") >= 0)
                     {
-                        rtb_Analysis.Rtf = str_;
+                        rtb_Analysis.Rtf = analysis;
                     }
                     else
                     {
-                        rtb_Analysis.Text = str_;
+                        rtb_Analysis.Text = analysis;
                     }
 
                 }
                 catch (Exception ex)
                 {
-                    rtb_Analysis.Text = str_;
+                    rtb_Analysis.Text = analysis;
                     CreateErrorLog.CreateLog("有材料题目编辑页面：解密解析", ex.Message);
                 }
 
@@ -372,12 +373,12 @@ namespace FunctionEnglish.Admin
             if (dgv_TopicList.CurrentRow != null && dgv_TopicList.CurrentRow.Cells[0].Value != null)
             {
                 int id = (int)dgv_TopicList.CurrentRow.Cells[0].Value;
-                int delin = 0;
+                int deletedCount = 0;
                 try
                 {
                     if (CommonTools.ShowMBOXDelete())
                     {
-                        delin = TopicBLL.DeleteData(id);
+                        deletedCount = TopicBLL.DeleteData(id);
                     }
                     else
                     {
@@ -389,8 +390,8 @@ namespace FunctionEnglish.Admin
                 {
                     CreateErrorLog.CreateLog("有材料题目编辑页面：题目列表删除",ex.Message);
                 }
-                // delin stays 0 when DeleteData throws.
-                if (delin > 0) 
+                // deletedCount stays 0 when DeleteData throws.
+                if (deletedCount > 0) 
                 {
                     BindList();
                 }

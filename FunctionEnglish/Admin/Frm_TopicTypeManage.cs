@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
+using Common.Tools.ErrorLog;
 
 namespace FunctionEnglish.Admin
 {
@@ -67,7 +68,7 @@ namespace FunctionEnglish.Admin
             }
             catch (Exception ex)
             {
-                global::Common.Tools.ErrorLog.CreateErrorLog.CreateLog("题目类型列表：绑定列表信息", ex.Message);
+                CreateErrorLog.CreateLog("题目类型列表：绑定列表信息", ex.Message);
                 CommonTools.ShowMessage("加载数据失败！");
             }
             // Only the designer columns are shown. The sort and level columns have no

@@ -215,16 +215,16 @@ namespace FunctionEnglish.Admin
         //检查空
         private bool CheckNull()
         {
-            bool flag = true;
+            bool allFilled = true;
             // Text is checked rather than Rtf, so whitespace-only input still passes.
             if (string.IsNullOrEmpty(rtb_Topic.Text)
                 || string.IsNullOrEmpty(txt_Answer.Text)
                 || string.IsNullOrEmpty(rtb_Analysis.Text))//发现空数据！请检查！
             {
                 CommonTools.ShowMessage("有未录入项！");
-                flag = false;
+                allFilled = false;
             }
-            return flag;
+            return allFilled;
         }
 
         //添加
@@ -283,7 +283,7 @@ namespace FunctionEnglish.Admin
         //封装材料
         private bool CollectData()
         {
-            bool flag = true;
+            bool canSave = true;
             if (editType == "U")
             {
                 wom.WOID = Convert.ToInt32(this.txt_Id.Text);
@@ -302,7 +302,7 @@ namespace FunctionEnglish.Admin
             {
                 CreateErrorLog.CreateLog("无材料题目编辑：收集数据", ex.Message);
                 CommonTools.ShowMessage("获取题目类型失败!");
-                flag = false;
+                canSave = false;
             }
             // With a fixed key and IV the same RTF always encrypts to the same string, which is
             // what lets the duplicate check compare ciphertext. Any formatting difference makes it
@@ -316,13 +316,13 @@ namespace FunctionEnglish.Admin
                 if (!string.IsNullOrEmpty(id))
                 {
                     CommonTools.ShowMessage("该题目已经录入！");
-                    flag = false;//该题目已经存在
+                    canSave = false;//该题目已经存在
                 }
             }
             // The answer is stored unencrypted. The box limits it to 5 upper-case characters.
             wom.CorrectAnswer = this.txt_Answer.Text.Trim();
             wom.WOAnalysis = MSDNRijndaelManaged.EncryptStringToString(rtb_Analysis.Rtf.Trim(), key, iv);
-            return flag;
+            return canSave;
         }
 
         //结束录入

@@ -289,12 +289,12 @@ namespace FunctionEnglish.Admin
                 int woId = (int)dgv_WOList.CurrentRow.Cells[0].Value;
 
                 // Stays 0 if DeleteData throws, so a failed delete ends in the failure message.
-                int i = 0;
+                int deletedCount = 0;
                 try
                 {
                     if (CommonTools.ShowMBOXDelete())
                     {
-                        i = WordOperationBLL.DeleteData(woId);
+                        deletedCount = WordOperationBLL.DeleteData(woId);
                     }
                     else
                     {
@@ -311,7 +311,7 @@ namespace FunctionEnglish.Admin
 
                 // A successful delete reloads the unfiltered list, so the combo filter no longer
                 // applies to the grid.
-                if (i > 0)
+                if (deletedCount > 0)
                 {
                     //重新绑定数据
                     BindListData();
